@@ -1,0 +1,111 @@
+using Newtonsoft.Json;
+using System;
+using System.Data;
+using System.IO;
+using System.Net.Http;
+using System.Text;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace RensaVio
+{
+    public partial class UsersControlForm : Form
+    {
+        public DataSet DSUsers = new DataSet();
+        public UsersControlForm()
+        {
+            InitializeComponent();
+        }
+        /// <summary>
+        /// Replaces nothing: ReadXml merges into the existing DSUsers, so repeated loads add to the
+        /// tables already held.
+        /// </summary>
+        private async Task GetAllUsersAsDS()
+        {
+            HttpResponseMessage rMessage = await Program.WSHttpClient.GetAsync("User/");
+            if (rMessage.IsSuccessStatusCode)
+            {
+                string rawResult = await rMessage.Content.ReadAsStringAsync();
+                DTOModel rModel = JsonConvert.DeserializeObject<DTOModel>(rawResult);
+                // The grid data travels as DataSet XML inside the JSON field DSData.
+                StringReader theReader=new StringReader(rModel.DSData);
+                // DTDs are refused and no external resolver is used, so the server text cannot
+                // pull in outside entities.
+                XmlReaderSettings xmlSettings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
+                using (XmlReader xmlReader = XmlReader.Create(theReader, xmlSettings))
+                {
+                    DSUsers.ReadXml(xmlReader, XmlReadMode.InferSchema);
+                }
+                // Marks loaded rows Unchanged so later GetChanges returns only edits made in the
+                // grid.
+                DSUsers.AcceptChanges();
+            }
+            else
+            {
+                MessageBox.Show("Eroare! StatusCode: " + rMessage.StatusCode + " Reason: " + rMessage.ReasonPhrase);
+            }
+        }
+        private async Task InsertNewUsers()
+        {
+            DataSet dsToModify = new DataSet();
+            DataTable temp = (DataTable)this.dGVUsers.DataSource;
+            // GetChanges returns a copy holding only added rows, or null when there are none.
+            temp = temp.GetChanges(DataRowState.Added);
+            if (temp == null)
+            {
+                return;
+            }
+            // A table that already belongs to a DataSet cannot be added to another; the copy from
+            // GetChanges is unowned.
+            dsToModify.Tables.Add(temp);
+            var modelToSend = new DTOModel { Target = "UpdateDS", Filter = "Ver1", DSData = dsToModify.GetXml() };
+            HttpContent myContent = new StringContent(JsonConvert.SerializeObject(modelToSend), Encoding.UTF8, "application/json");
+            // Rows stay in the Added state after a successful post, so pressing again sends them
+            // again.
+            HttpResponseMessage rMessage = await Program.WSHttpClient.PostAsync("User/", myContent);
+            if (!rMessage.IsSuccessStatusCode)
+            {
+                MessageBox.Show("Eroare! StatusCode: " + rMessage.StatusCode + " Reason: " + rMessage.ReasonPhrase);
+            }
+        }
+        private async Task UpdateUsers()
+        {   
+            DataTable temp = (DataTable)this.dGVUsers.DataSource;
+            // Added rows are excluded here; they go through the insert path.
+            temp = temp.GetChanges(DataRowState.Modified);
+            if (temp != null)
+            {
+                DataSet dsToModify = new DataSet();
+                dsToModify.Tables.Add(temp);
+                var modelToSend = new DTOModel { Target = "UpdateDS", Filter = "Ver1", DSData = dsToModify.GetXml() };
+                HttpContent myContent = new StringContent(JsonConvert.SerializeObject(modelToSend), Encoding.UTF8, "application/json");
+                HttpResponseMessage rMessage = await Program.WSHttpClient.PutAsync("User/", myContent);
+                if (!rMessage.IsSuccessStatusCode)
+                {
+                    MessageBox.Show("Eroare! StatusCode: " + rMessage.StatusCode + " Reason: " + rMessage.ReasonPhrase);
+                }
+            }
+        }
+
+
+        private async void bFillDSUsers_Click(object sender, EventArgs e)
+        {
+            await this.GetAllUsersAsDS();
+            this.dGVUsers.AutoGenerateColumns = true;
+            // Throws if the load failed and the set has no tables.
+            this.dGVUsers.DataSource = this.DSUsers.Tables[0];
+            this.dGVUsers.Show();
+        }
+
+        private async void bInsertNewRows_Click(object sender, EventArgs e)
+        {
+            await this.InsertNewUsers();
+        }
+
+        private async void bUpdateUsers_Click(object sender, EventArgs e)
+        {
+            await this.UpdateUsers();
+        }
+    }
+}
