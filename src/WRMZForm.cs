@@ -115,6 +115,9 @@ namespace RensaVio
                 // Interval is in milliseconds: 1000 * 60 * 27.5 = 1,650,000 ms. Elapsed fires on a
                 // thread-pool thread, not on the UI thread, and repeats until the timer is
                 // disabled.
+                // The timer of an earlier sign-in is stopped, so only one refreshes the token.
+                if (RefreshTokenTimer != null)
+                    RefreshTokenTimer.Dispose();
                 RefreshTokenTimer = new System.Timers.Timer(1000 * 60 * 27.5); // 27,5 min
                 RefreshTokenTimer.Elapsed += new ElapsedEventHandler(RefreshTokenAsync);
                 RefreshTokenTimer.Enabled = true;

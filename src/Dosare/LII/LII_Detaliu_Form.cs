@@ -10,7 +10,6 @@ using System.Threading.Tasks;
 using System.Net.Http;
 using System.Windows.Forms;
 using RensaVio.Models;
-using RensaVio.Utilitare;
 
 namespace RensaVio.Dosare.LII
 {

@@ -1,0 +1,89 @@
+// Stand-in for the web service that RensaVio signs in to (not available here). It keeps its data
+// in memory, seeded from seed.json beside it, answers every call the client makes by computing
+// the answer from what it holds, issues a bearer token and a refresh token at Login and refuses
+// every other call without a valid bearer token. It also serves the update feed.
+// Start: dotnet WebService.dll --urls http://127.0.0.1:5057
+using System.Text.Json;
+using WebService;
+
+var builder = WebApplication.CreateBuilder(args);
+builder.Logging.SetMinimumLevel(LogLevel.Warning);
+var app = builder.Build();
+
+var store = Store.Load(Path.Combine(AppContext.BaseDirectory, "seed.json"));
+var gate = new SemaphoreSlim(1);
+
+// One request at a time, so the handlers never see the data change under them; then the bearer
+// token check for everything but signing in and the update feed.
+app.Use(async (context, next) =>
+{
+    await gate.WaitAsync();
+    try
+    {
+        var path = context.Request.Path.Value ?? "";
+        if (!path.StartsWith("/Login", StringComparison.OrdinalIgnoreCase)
+            && !path.StartsWith("/Update", StringComparison.OrdinalIgnoreCase))
+        {
+            var user = store.UserForBearer(context.Request.Headers.Authorization.ToString());
+            if (user == null)
+            {
+                context.Response.StatusCode = StatusCodes.Status401Unauthorized;
+                await context.Response.WriteAsync("Token absent sau expirat");
+                return;
+            }
+            context.Items["user"] = user;
+        }
+        await next();
+    }
+    finally
+    {
+        gate.Release();
+    }
+});
+
+app.MapPost("/Login", async (HttpRequest request, HttpResponse response) =>
+{
+    using var body = await JsonDocument.ParseAsync(request.Body);
+    var user = store.Users.FirstOrDefault(u =>
+        u.UserName == body.RootElement.GetProperty("username").GetString()
+        && u.Password == body.RootElement.GetProperty("password").GetString());
+    if (user == null)
+        return Results.NotFound("Username sau parola incorecte");
+
+    var session = store.OpenSession(user);
+    response.Headers.Authorization = session.Token;
+    return Results.Json(new
+    {
+        idRemoteUser = user.IdRemoteUser,
+        getHolderForBatchNoResult = new[] { new { batchNo = user.BatchNo, holder = user.Holder, batchPrefix = user.BatchPrefix } },
+        refreshToken = new { refreshToken = session.RefreshToken }
+    });
+});
+
+app.MapPost("/Login/RefreshToken", async (HttpRequest request) =>
+{
+    var refreshToken = await JsonSerializer.DeserializeAsync<Guid>(request.Body);
+    var session = store.Refresh(refreshToken);
+    if (session == null)
+        return Results.Unauthorized();
+    return Results.Json(new { token = session.Token, refreshToken = new { refreshToken = session.RefreshToken } });
+});
+
+app.MapPut("/User", async (HttpContext context) =>
+{
+    var password = await JsonSerializer.DeserializeAsync<string>(context.Request.Body);
+    if (string.IsNullOrWhiteSpace(password))
+        return Results.BadRequest("Parola noua lipseste");
+    ((User)context.Items["user"]).Password = password;
+    return Results.Ok();
+});
+
+app.MapGet("/Dosar/GetOperatieLista/{idRemoteUser}/{filter}", () =>
+    Results.Json(new { Target = "Operatie", Filter = "", OperatieRows = store.Operatii }));
+
+app.MapGet("/Update/RensaVio.xml", (HttpRequest request) =>
+    Results.Content($"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<item>\n  <version>{store.LatestVersion}</version>\n" +
+                    $"  <url>{request.Scheme}://{request.Host}/Update/RensaVio.zip</url>\n  <mandatory>true</mandatory>\n</item>\n",
+                    "application/xml"));
+
+app.Run();
