@@ -4,13 +4,14 @@
 // every other call without a valid bearer token. It also serves the update feed.
 // Start: dotnet WebService.dll --urls http://127.0.0.1:5057
 using System.Text.Json;
+using RensaVio.Models;
 using WebService;
 
 var builder = WebApplication.CreateBuilder(args);
 builder.Logging.SetMinimumLevel(LogLevel.Warning);
 var app = builder.Build();
 
-var store = Store.Load(Path.Combine(AppContext.BaseDirectory, "seed.json"));
+var store = Store.Load(AppContext.BaseDirectory);
 var gate = new SemaphoreSlim(1);
 
 // One request at a time, so the handlers never see the data change under them; then the bearer
@@ -74,12 +75,40 @@ app.MapPut("/User", async (HttpContext context) =>
     var password = await JsonSerializer.DeserializeAsync<string>(context.Request.Body);
     if (string.IsNullOrWhiteSpace(password))
         return Results.BadRequest("Parola noua lipseste");
-    ((User)context.Items["user"]).Password = password;
+    context.CurrentUser().Password = password;
     return Results.Ok();
 });
 
 app.MapGet("/Dosar/GetOperatieLista/{idRemoteUser}/{filter}", () =>
     Results.Json(new { Target = "Operatie", Filter = "", OperatieRows = store.Operatii }));
+
+// The holder's own lists: zones, locations and the batch list of codes.
+app.MapGet("/LII/Zona", () => store.Zone);
+
+app.MapGet("/BTCLocation/{idRemoteUser}", (HttpContext context) =>
+{
+    var user = context.CurrentUser();
+    return store.Locatii.Where(l => l.BatchNo == user.BatchNo)
+        .Select(l => new BTCLocationModel { BatchNo = l.BatchNo, BatchPrefix = l.BatchPrefix, BatchLocationCode = l.BatchLocationCode });
+});
+
+app.MapGet("/LII/GetBatchListForLii/{idRemoteUser}", (HttpContext context) =>
+    store.BatchList.Where(b => b.BatchNo == context.CurrentUser().BatchNo));
+
+// Opens the dossier of an inventory or a notification and answers with its number.
+app.MapPost("/Dosar/AutoNr", (HttpContext context, List<DosarRowAutoNrModel> rows) =>
+{
+    var row = rows.Single();
+    var dosar = store.OpenDosar(context.CurrentUser(), new DosarRowModel
+    {
+        IdDosar = row.IdDosar, IdOperatie = row.IdOperatie, DataDeschidere = row.DataDeschidere.Date,
+        DataInchidere = row.DataInchidere, DataValidare = row.DataValidare, Validat = row.Validat,
+        PreluatWRMZ = row.PreluatWRMZ, ServerIssued = row.ServerIssued, CompletatEronat = row.CompletatEronat
+    });
+    return Results.Json(dosar.NrDosar);
+});
+
+Areas.Map(app, store);
 
 app.MapGet("/Update/RensaVio.xml", (HttpRequest request) =>
     Results.Content($"<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<item>\n  <version>{store.LatestVersion}</version>\n" +

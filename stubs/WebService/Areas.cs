@@ -1,0 +1,23 @@
+// Each area of the client has its calls answered in a file of its own, which implements its
+// Map method here.
+namespace WebService
+{
+    public static partial class Areas
+    {
+        public static void Map(WebApplication app, Store store)
+        {
+            MapDosare(app, store);
+            MapLII(app, store);
+            MapNotificari(app, store);
+        }
+
+        /// <summary>The signed-in user of the request, set by the bearer token check.</summary>
+        public static User CurrentUser(this HttpContext context) => (User)context.Items["user"];
+
+        static partial void MapDosare(WebApplication app, Store store);
+
+        static partial void MapLII(WebApplication app, Store store);
+
+        static partial void MapNotificari(WebApplication app, Store store);
+    }
+}
