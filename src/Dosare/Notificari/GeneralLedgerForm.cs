@@ -241,7 +241,7 @@ namespace RensaVio.Dosare.Notificari
 		private async Task<bool> LoadDate()
 		{
 			bool RetValue = false;
-			dS_Notificari.Notificare.Rows.Clear();
+			dS_Notificari.GeneralLedger.Rows.Clear();
 			try
 			{
 				UseWaitCursor = true;
@@ -283,13 +283,13 @@ namespace RensaVio.Dosare.Notificari
 			catch (SqlException ex)
 			{
 				UseWaitCursor = false;
-				dS_Notificari.Notificare.RejectChanges();
+				dS_Notificari.GeneralLedger.RejectChanges();
 				MessageBox.Show("Eroare de actualizare a datelor \n\n" + ex.Message);
 			}
 			catch (Exception ex)
 			{
 				UseWaitCursor = false;
-				dS_Notificari.Notificare.RejectChanges();
+				dS_Notificari.GeneralLedger.RejectChanges();
 				MessageBox.Show("Eroare locala de actualizare a datelor \n\n" + ex.Message);
 			}
 			finally

@@ -785,9 +785,9 @@ namespace RensaVio.Dosare.Notificari
         private async System.Threading.Tasks.Task<bool> LoadDate(string BatchLocationCode)
         {
             bool RetValue = false;
-            // Clears the bound Notificare table before each lookup. On a local or SQL error its
-            // pending changes are rolled back.
-            dS_Notificari.Notificare.Rows.Clear();
+            // Clears the address table before each lookup. On a local or SQL error its pending
+            // changes are rolled back.
+            dT_GetAdresaActivaByLocation.Rows.Clear();
             try
             {
                 string _baseAddress = string.Empty;
@@ -830,12 +830,12 @@ namespace RensaVio.Dosare.Notificari
             }
             catch (SqlException ex)
             {
-                dS_Notificari.Notificare.RejectChanges();
+                dT_GetAdresaActivaByLocation.RejectChanges();
                 MessageBox.Show("Eroare de actualizare a datelor \n\n" + ex.Message);
             }
             catch (Exception ex)
             {
-                dS_Notificari.Notificare.RejectChanges();
+                dT_GetAdresaActivaByLocation.RejectChanges();
                 MessageBox.Show("Eroare locala de actualizare a datelor \n\n" + ex.Message);
             }
             return RetValue;

@@ -78,7 +78,7 @@ namespace RensaVio.Dosare.Notificari
         private async Task<bool> LoadDate()
         {
             bool RetValue = false;
-            dS_Notificari.Notificare.Rows.Clear();
+            dS_Notificari.NotificarePrint.Rows.Clear();
             try
             {
                 UseWaitCursor = true;
@@ -117,13 +117,13 @@ namespace RensaVio.Dosare.Notificari
             catch (System.Data.SqlClient.SqlException ex1)
             {
                 UseWaitCursor = false;
-                dS_Notificari.Notificare.RejectChanges();
+                dS_Notificari.NotificarePrint.RejectChanges();
                 MessageBox.Show("Eroare de actualizare a datelor \n\n" + ex1.Message);
             }
             catch (Exception ex2)
             {
                 UseWaitCursor = false;
-                dS_Notificari.Notificare.RejectChanges();
+                dS_Notificari.NotificarePrint.RejectChanges();
                 MessageBox.Show("Eroare locala de actualizare a datelor \n\n" + ex2.Message);
             }
             finally

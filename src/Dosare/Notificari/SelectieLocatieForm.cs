@@ -53,6 +53,8 @@ namespace RensaVio.Dosare.Notificari
                 // never bound to the grid directly.
                 this.dS_Notificari.GetBTCLocationList.Merge(this.dT);
                 this.dGV_GetBTCLocationList.Refresh();
+                // Opens on the location given in BatchLocationCode.
+                this.InitPositions();
             }
         }
 

@@ -297,7 +297,9 @@ namespace RensaVio.Dosare.Notificari.Parteneri
             // 
             // externCheckBox
             // 
-            this.externCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.bS_GetPartenerAdresa, "Extern", true));
+            // Bound by Checked: under Mono a bool column can't be shown as CheckState, and the failed
+            // refresh left every box of a partner being modified blank.
+            this.externCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bS_GetPartenerAdresa, "Extern", true));
             this.externCheckBox.Location = new System.Drawing.Point(109, 344);
             this.externCheckBox.Name = "externCheckBox";
             this.externCheckBox.Size = new System.Drawing.Size(104, 24);

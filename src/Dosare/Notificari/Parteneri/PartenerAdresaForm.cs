@@ -39,7 +39,7 @@ namespace RensaVio.Dosare.Notificari.Parteneri
             this.InvalidareControale();
             // If loading fails the form closes, and the caller sees the default dialog result, not
             // OK.
-            if (!await this.LoadDate()) { this.Close(); }
+            if (!await this.LoadDate()) { this.Close(); return; }
             //Mesaj date
             if (dS_PartenerAdresa.GetPartenerAdresa.Rows.Count == 0) { MessageBox.Show("Nu exista inregistrari ..."); }
             //Filtrare
@@ -93,7 +93,7 @@ namespace RensaVio.Dosare.Notificari.Parteneri
             }
             else
             {
-                b_Modificare.Enabled = true;
+                b_Modificare.Enabled = false;
                 b_Stergere.Enabled = false;
                 b_Confirmare.Enabled = false;
             }
@@ -174,7 +174,8 @@ namespace RensaVio.Dosare.Notificari.Parteneri
                     // The body is expected to be a JSON array of PartenerAdresaModel; one object
                     // for each row.
                     var dataObjects = JsonConvert.DeserializeObject<List<PartenerAdresaModel>>(await res.Content.ReadAsStringAsync());
-                    try { PartenerAdresaModelRead(dataObjects, dS_PartenerAdresa.GetPartenerAdresa); RetValue = true; }
+                    // The loaded rows are accepted, so a refused save rolls back only its own row.
+                    try { PartenerAdresaModelRead(dataObjects, dS_PartenerAdresa.GetPartenerAdresa); dS_PartenerAdresa.GetPartenerAdresa.AcceptChanges(); RetValue = true; }
                     catch (Exception x) { throw x; }
                 }
                 else {
