@@ -55,6 +55,23 @@ namespace RensaVio.Tests
         static void On<T>(Dialogs dialogs, List<Exception> errors, Action<T> job) where T : Form =>
             dialogs.On<T>(f => { try { job(f); } catch (Exception e) { errors.Add(e); if (f.Visible) f.Close(); } });
 
+        /// <summary>
+        /// Runs the job from a timer once the form is loaded and no message box is open: a handler
+        /// waiting in place could hold up a message box its form's loading shows.
+        /// </summary>
+        static void WhenLoaded(Form form, List<Exception> errors, Func<bool> loaded, Action job)
+        {
+            var poll = new Timer { Interval = 50 };
+            poll.Tick += (s, e) =>
+            {
+                if (!loaded() || Application.OpenForms.Cast<Form>().Any(x => x.GetType().Name == "MessageBoxForm"))
+                    return;
+                poll.Dispose();
+                try { job(); } catch (Exception x) { errors.Add(x); if (form.Visible) form.Close(); }
+            };
+            poll.Start();
+        }
+
         static DataTable Table(NotificareForm f) => Ui.Get<DS_Notificari>(f, "dS_Notificari").Notificare;
 
         static DataRowView Go(Form f, string bindingSource, string column, object value)
@@ -226,8 +243,8 @@ namespace RensaVio.Tests
                 Assert.Equal(new[] { "Selectie : RO-DEP2", "Selectie : RO-LAB1", "Selectie : RO-DEP2" }, dialogs.Messages);
                 Assert.Equal(new[] { "Isotopes Trading SA", "Nuclear Fuel GmbH" }, shown["b_AdaugareExport"]);
                 Assert.Equal(new[] { "Institutul de Fizica Atomica", "SC Radioprotectie SRL" }, shown["b_AdaugareMiscare"]);
-                Assert.Equal(new[] { "EXTERIOR", "Isotopes Trading SA", "Lyon", "Franta", "contact@isotopes.example", "True",
-                    "ZONA A", "Institutul de Fizica Atomica", "Magurele", "Romania", "ifa@ifa.example", "False" }, receiver);
+                Assert.Equal(new[] { "EXTR", "Isotopes Trading SA", "Lyon", "Franta", "contact@isotopes.example", "True",
+                    "WRMZ", "Institutul de Fizica Atomica", "Magurele", "Romania", "ifa@ifa.example", "False" }, receiver);
             }
         }
 
@@ -236,11 +253,10 @@ namespace RensaVio.Tests
             WithList(dialogs, f =>
             {
                 bool done = false;
-                On<PartenerAdresaForm>(dialogs, errors, p =>
-                {
-                    Ui.Until(() => Ui.Get<ToolStripButton>(p, "b_Confirmare").Enabled || dialogs.Messages.Contains("Nu exista inregistrari ..."));
-                    try { job(p); } finally { done = true; Ui.Click(p, "b_Anulare"); }
-                });
+                // Loaded: Confirmare is enabled on a filled list; an empty one says so first.
+                dialogs.On<PartenerAdresaForm>(p => WhenLoaded(p, errors,
+                    () => Ui.Get<ToolStripButton>(p, "b_Confirmare").Enabled || dialogs.Messages.Contains("Nu exista inregistrari ..."),
+                    () => { try { job(p); } finally { done = true; Ui.Click(p, "b_Anulare"); } }));
                 On<Notificare>(dialogs, errors, h => { Ui.Click(h, "b_Partener"); Ui.Click(h, "b_Anulare"); });
                 Ui.Click(f, "b_AdaugareExport");
                 Ui.Until(() => done && Application.OpenForms.Count == 2);
@@ -280,7 +296,7 @@ namespace RensaVio.Tests
                     Ui.Click(p, "b_FaraFiltru");
                     visible.Add(bs.Count);
 
-                    Detaliu(dialogs, errors, openedWith, "numeTextBox", "Atomic Services Ltd", "localitateTextBox", "Londra", "taraTextBox", "Marea Britanie", "mBAComboBox", "EXTERIOR");
+                    Detaliu(dialogs, errors, openedWith, "numeTextBox", "Atomic Services Ltd", "localitateTextBox", "Londra", "taraTextBox", "Marea Britanie", "mBAComboBox", "EXTR");
                     Ui.Click(p, "b_Adaugare");
                     Ui.Until(() => Partners(p).Rows.Count == 5 && Partners(p).GetChanges() == null);
 
@@ -289,7 +305,7 @@ namespace RensaVio.Tests
                     Ui.Click(p, "b_Modificare");
                     Ui.Until(() => (string)row["Localitate"] == "Manchester" && Partners(p).GetChanges() == null);
                     var stored = Server<PartenerAdresaModel>("Notificari/PartenerAdresa/" + WRMZForm.IdRemoteUser).Single(x => x.Nume == "Atomic Services Ltd");
-                    Assert.Equal(new[] { "Manchester", "Marea Britanie", "EXTERIOR" }, new[] { stored.Localitate, stored.Tara, stored.MBA });
+                    Assert.Equal(new[] { "Manchester", "Marea Britanie", "EXTR" }, new[] { stored.Localitate, stored.Tara, stored.MBA });
 
                     Go(p, "bS_GetPartenerAdresa", "Nume", "Isotopes Trading SA");
                     Ui.Click(p, "b_Stergere");
@@ -325,6 +341,160 @@ namespace RensaVio.Tests
                 Assert.Equal(4, kept.Count);
                 Assert.False(modificare);
                 Assert.Equal("Eroare! StatusCode: BadRequest Reason: Numele partenerului lipseste", dialogs.Messages[0]);
+            }
+        }
+
+        /// <summary>Opens Inregistrari of a notification, runs the job on its lines once loaded and closes them.</summary>
+        static void WithLines(NotificareForm f, Dialogs dialogs, List<Exception> errors, Guid id, Action<GeneralLedgerForm> job)
+        {
+            bool done = false;
+            // Loaded: ValidareControale has enabled Adaugare, or Modificare when locked.
+            dialogs.On<GeneralLedgerForm>(g => WhenLoaded(g, errors,
+                () => Ui.Get<ToolStripItem>(g, "b_Adaugare").Enabled || Ui.Get<ToolStripItem>(g, "b_Modificare").Enabled,
+                () => { try { job(g); } finally { done = true; g.Close(); } }));
+            Go(f, "bS_Notificare", "IdNotificare", id);
+            Ui.Click(f, "b_Inregistrari");
+            Ui.Until(() => done && Application.OpenForms.Count == 2);
+        }
+
+        static DataTable GL(GeneralLedgerForm g) => Ui.Get<DS_Notificari>(g, "dS_Notificari").GeneralLedger;
+
+        /// <summary>Answers a line: picks the batch code from Selectare Coduri, types the given boxes and confirms.</summary>
+        static void Record(Dialogs dialogs, List<Exception> errors, string batch, params string[] boxesAndTexts)
+        {
+            On<BatchListForm>(dialogs, errors, b =>
+            {
+                var grid = Ui.Get<DataGridView>(b, "dGV_BatchList");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["batchColumn"].Value == batch).Cells[0];
+                b.Close();
+            });
+            On<GeneralLedgerRecord>(dialogs, errors, r =>
+            {
+                if (batch != null)
+                    Ui.Click(r, "b_GetBatch");
+                for (int i = 0; i < boxesAndTexts.Length; i += 2)
+                    Ui.Type(r, boxesAndTexts[i], boxesAndTexts[i + 1]);
+                Ui.Click(r, "b_Confirmare");
+            });
+        }
+
+        [Fact]
+        public void Lines_AddModifyDelete_ATransferLineGetsItsMirrorAtTheReceivingLocation()
+        {
+            using (new StandIn())
+            using (var dialogs = new Dialogs())
+            {
+                var errors = new List<Exception>();
+                var labels = new List<string>();
+                WithList(dialogs, f =>
+                {
+                    WithLines(f, dialogs, errors, Export, g =>
+                    {
+                        labels.AddRange(new[] { "lbl_DateDetinator", "lbl_DatePartener", "lbl_DataMiscarii" }.Select(l => g.Controls.Find(l, true)[0].Text));
+                        Record(dialogs, errors, "RO-NAT-010", "itemsTextBox", "3", "elementWeightTextBox", "2.500");
+                        Ui.Click(g, "b_Adaugare");
+                        Ui.Until(() => GL(g).Rows.Count == 2 && !g.UseWaitCursor);
+                        var added = Lines(Export)[1];
+                        Assert.Equal(new object[] { "RO-NAT-010", "Azotat de uranil", "N", "RO-LAB1", "EXTR", 2m, 3m, 2.5m, true, new DateTime(2026, 10, 6) },
+                            new object[] { added.Batch, added.InstalatieDenumire, added.ElementCategory, added.BatchLocationCode, added.MBATo, added.LineNumber, added.Items, added.ElementWeight, added.Iesire, added.AccountingDate });
+
+                        Go(g, "bS_GeneralLedger", "LineNumber", 2m);
+                        Record(dialogs, errors, null, "documentTextBox", "PV 12/2026");
+                        Ui.Click(g, "b_Modificare");
+                        Ui.Until(() => !g.UseWaitCursor && Lines(Export)[1].Document == "PV 12/2026");
+
+                        Ui.Click(g, "b_Stergere");
+                        Ui.Until(() => GL(g).Rows.Count == 1 && !g.UseWaitCursor);
+                        Assert.Equal(new[] { "RO-DU-002" }, Lines(Export).Select(l => l.Batch));
+                    });
+
+                    WithLines(f, dialogs, errors, Transfer, g =>
+                    {
+                        Record(dialogs, errors, "RO-TH-020", "itemsTextBox", "1", "elementWeightTextBox", "0.750");
+                        Ui.Click(g, "b_Adaugare");
+                        Ui.Until(() => GL(g).Rows.Count == 4 && !g.UseWaitCursor);
+                    });
+                    Assert.Equal(new[] { "1 RO-DU-001 RO-LAB1 True", "2 RO-DU-001 RO-DEP2 False", "3 RO-TH-020 RO-LAB1 True", "4 RO-TH-020 RO-DEP2 False" },
+                        Lines(Transfer).Select(l => $"{l.LineNumber:0} {l.Batch} {l.BatchLocationCode} {l.Iesire}"));
+                    Assert.Equal(0.75m, Lines(Transfer)[3].ElementWeight);
+                });
+                Assert.Empty(errors);
+                Assert.Equal(new[] { "Detinator: SC Exemplu Nuclear SRL RO-LAB1", "Partener: Nuclear Fuel GmbH ", "EXPORT 06.10.2026" }, labels);
+                Assert.Equal(new[] { "Confirmati alegerea facuta?", "Sigur stergeti inregistrarea curenta?", "Confirmati alegerea facuta?" }, dialogs.Messages);
+            }
+        }
+
+        [Fact]
+        public void Lines_OfAValidatedNotificationAreLockedAndAnAddIsRefused()
+        {
+            using (new StandIn())
+            using (var dialogs = new Dialogs())
+            {
+                var errors = new List<Exception>();
+                var state = new List<bool>();
+                WithList(dialogs, f =>
+                {
+                    WithLines(f, dialogs, errors, Import, g =>
+                    {
+                        state.AddRange(new[] { "b_Adaugare", "b_Modificare", "b_Stergere" }.Select(b => Ui.Get<ToolStripItem>(g, b).Enabled));
+                        On<GeneralLedgerRecord>(dialogs, errors, r =>
+                        {
+                            state.Add(Ui.Get<Button>(r, "b_Confirmare").Enabled);
+                            state.Add(Ui.Get<TextBox>(r, "itemsTextBox").ReadOnly);
+                            Ui.Click(r, "b_Anulare");
+                        });
+                        Ui.Click(g, "b_Modificare");
+                        Ui.Until(() => state.Count == 5);
+                    });
+                    WithLines(f, dialogs, errors, Miscare, g =>
+                    {
+                        Record(dialogs, errors, "RO-DU-001", "itemsTextBox", "1");
+                        Ui.Click(g, "b_Adaugare");
+                        Ui.Until(() => dialogs.Messages.Count == 3 && !g.UseWaitCursor);
+                    });
+                    Assert.Empty(Lines(Miscare));
+                });
+                Assert.Empty(errors);
+                Assert.Equal(new[] { false, true, false, false, true }, state);
+                Assert.Equal(new[] { "Nu exista inregistrari pentru Notificarea aceasta...", "Confirmati alegerea facuta?",
+                    "Eroare! StatusCode: BadRequest Reason: Notificarea este validata si nu mai poate fi modificata" }, dialogs.Messages);
+            }
+        }
+
+        [Fact]
+        public void Print_CNCANAndWordFormatsOfAnExitAndTheEntryLayout()
+        {
+            using (new StandIn())
+            using (var dialogs = new Dialogs())
+            {
+                var errors = new List<Exception>();
+                var reports = new List<string>();
+                On<PrintNotificareForm>(dialogs, errors, pf =>
+                {
+                    var viewer = Ui.Get<ReportViewer>(pf, "rV_NotificarePrint");
+                    Ui.Until(() => viewer.ReportText.Length > 0);
+                    reports.Add(viewer.ReportText);
+                    pf.Close();
+                });
+                WithList(dialogs, f =>
+                {
+                    WithLines(f, dialogs, errors, Export, g =>
+                    {
+                        Ui.Click(g, "b_TiparireFormatCNCAN");
+                        Ui.Click(g, "b_TiparireAntetWord");
+                    });
+                    WithLines(f, dialogs, errors, Import, g => Ui.Click(g, "b_TiparireFormatCNCAN"));
+                });
+                Assert.Empty(errors);
+                Assert.Equal(new[] { "PrintNotificare", "Word_PrintNotificare", "PrintNotificareIntrare" },
+                    reports.Select(r => r.Split('\n')[0].Replace("Raport: RensaVio.Dosare.Notificari.", "").Replace(".rdlc", "").Trim()));
+                var export = reports[0].Split('\n').Select(l => l.TrimEnd('\r')).ToList();
+                var columns = export[3].Split('\t').ToList();
+                var line = export[4].Split('\t');
+                Assert.Equal(4, export.Count(l => l.Length > 0));
+                Assert.Equal(new[] { "EXPORT", "Nuclear Fuel GmbH", "Str. Atomistilor nr. 1", "CMR 4411", "RO-DU-002", "Colimator uraniu saracit", "12.5" },
+                    new[] { "TipMiscare", "R_Nume", "S_Adresa", "DocTransport", "Batch", "InstalatieDenumire", "ElementWeight" }.Select(c => line[columns.IndexOf(c)]));
+                Assert.Contains("RO-NAT-010", reports[2]);
             }
         }
     }
