@@ -568,7 +568,7 @@ namespace RensaVio.Dosare.Notificari
                 glForm.DT_GetBatchListForLii = dT_GetBatchListForLii;
                 glForm.lbl_DateDetinator.Text = "Detinator: " + ((string)dRV["S_Nume"]).Trim() + " " + ((string)dRV["S_BatchLocationCode"]).Trim();
                 glForm.lbl_DatePartener.Text = "Partener: " + ((string)dRV["R_Nume"]).Trim() + " " + ((string)dRV["R_BatchLocationCode"]).Trim();
-                glForm.lbl_DataMiscarii.Text = ((string)dRV["TipMiscare"]).Trim() + " " + ((DateTime)dRV["DataMiscarii"]).ToString("dd.MM.yyyy");
+                glForm.lbl_DataMiscarii.Text = ((DateTime)dRV["DataMiscarii"]).ToString("dd.MM.yyyy");
                 glForm.ShowDialog(this);
             }
         }
