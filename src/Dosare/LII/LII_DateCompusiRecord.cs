@@ -253,6 +253,8 @@ namespace RensaVio.Dosare.LII
             fissileWeightTextBox.ReadOnly = isotopeTextBox.Text.Trim().Length <= 0;
 
 
+            // The zone is chosen only for a line outside the location.
+            mBAToComboBox.Enabled = inAfaraLocatieiCheckBox.Checked;
             if (!inAfaraLocatieiCheckBox.Checked)
             {
                 mBAToComboBox.ValueMember = string.Empty;

@@ -170,6 +170,8 @@ namespace RensaVio.Dosare.LII
             isotopeTextBox.Enabled = false;
             fissileWeightTextBox.Enabled = false;            
 
+            // The zone is chosen only for a line outside the location.
+            mBAToComboBox.Enabled = inAfaraLocatieiCheckBox.Checked;
             if (! inAfaraLocatieiCheckBox.Checked)
             {
                 mBAToComboBox.ValueMember = String.Empty;

@@ -221,14 +221,14 @@ namespace RensaVio.Dosare.LII
             catch (System.Data.SqlClient.SqlException SQLexc)
             {
                 UseWaitCursor = false;
-                dS_LII.LII_Header.RejectChanges();
+                dS_LII.LII_Date.RejectChanges();
 
                 MessageBox.Show("Eroare de actualizare a datelor \n\n" + SQLexc.Message);
             }
             catch (Exception exc)
             {
                 UseWaitCursor = false;
-                dS_LII.LII_Header.RejectChanges();
+                dS_LII.LII_Date.RejectChanges();
 
                 MessageBox.Show("Eroare locala de actualizare a datelor \n\n" + exc.Message);
             }
@@ -1596,7 +1596,8 @@ namespace RensaVio.Dosare.LII
                     MaxNrCrtDeleted = MaxNrCrt(nrCrt);
 
                     // Se sterg inregistrarile
-                    if (await Stergere(IdLII_Date) == true)
+                    bool sters = await Stergere(IdLII_Date);
+                    if (sters == true)
                     {
                         RowCurrent.Delete();
                         dS_LII.LII_Date.AcceptChanges();
@@ -1609,8 +1610,8 @@ namespace RensaVio.Dosare.LII
                     // Validez Controalele
                     ValidareControale();
 
-                    // Daca a mai ramas in lista mai veche de ultima renumeroteaza
-                    if (MaxNrCrtDeleted == false)
+                    // Daca s-a sters si a mai ramas in lista mai veche de ultima renumeroteaza
+                    if (sters && MaxNrCrtDeleted == false)
                         if (b_Recount.Enabled)
                             b_Recount.PerformClick();
 
@@ -1659,14 +1660,14 @@ namespace RensaVio.Dosare.LII
             catch (System.Data.SqlClient.SqlException SQLexc)
             {
                 UseWaitCursor = false;
-                dS_LII.LII_Header.RejectChanges();
+                dS_LII.LII_Date.RejectChanges();
 
                 MessageBox.Show("Eroare de actualizare a datelor \n\n" + SQLexc.Message);
             }
             catch (Exception exc)
             {
                 UseWaitCursor = false;
-                dS_LII.LII_Header.RejectChanges();
+                dS_LII.LII_Date.RejectChanges();
 
                 MessageBox.Show("Eroare locala de actualizare a datelor \n\n" + exc.Message);
             }

@@ -241,8 +241,8 @@ namespace RensaVio.Dosare.LII
             catch (SqlException sqlEx)
             {
                 this.UseWaitCursor = false;
-                // RejectChanges undoes a partial load if the rebuild fails midway; rows already
-                // accepted stay.
+                // RejectChanges removes the rows of a partial load if the rebuild fails midway; a
+                // complete load is accepted in LII_HeaderModelRead.
                 dS_LII.LII_Header.RejectChanges();
                 MessageBox.Show("Eroare de actualizare a datelor \n\n" + sqlEx.Message);
             }
@@ -282,6 +282,9 @@ namespace RensaVio.Dosare.LII
                 }
                 dT.Rows.Add(getRow);
             }
+            // Accepted, so that a later RejectChanges (a cancelled add, a failed save or delete)
+            // removes only the rows added since, not the loaded list.
+            dT.AcceptChanges();
 
             return returnValue;
         }
@@ -369,7 +372,32 @@ namespace RensaVio.Dosare.LII
 
         private void comparareADouaInventareToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // The rows of the selected cells, whether whole rows or single cells were selected.
+            List<DataRowView> selectate = new List<DataRowView>();
+            foreach (DataGridViewCell cell in dGV_LII_Header.SelectedCells)
+            {
+                DataRowView dRV = (DataRowView)cell.OwningRow.DataBoundItem;
+                if (!selectate.Contains(dRV))
+                    selectate.Add(dRV);
+            }
 
+            if (selectate.Count != 2)
+            {
+                MessageBox.Show("Selectati doua inventare pentru comparare !");
+                return;
+            }
+
+            // The earlier inventory is the first; the differences are second minus first.
+            selectate.Sort((a, b) => ((DateTime)a["Data"]).CompareTo((DateTime)b["Data"]));
+            using (Print_Comparare_LII_Form PCF = new Print_Comparare_LII_Form())
+            {
+                PCF.IdLII_Header1 = (Guid)selectate[0]["IdLII_Header"];
+                PCF.Data1 = (DateTime)selectate[0]["Data"];
+                PCF.IdLII_Header2 = (Guid)selectate[1]["IdLII_Header"];
+                PCF.Data2 = (DateTime)selectate[1]["Data"];
+                PCF.Holder = holder;
+                PCF.ShowDialog(this);
+            }
         }
 
         private void b_Adaugare_Click(object sender, EventArgs e)
@@ -556,6 +584,8 @@ namespace RensaVio.Dosare.LII
                 dataRowView.Delete();
                 dS_LII.LII_Header.AcceptChanges();
             }
+            // After the last row is gone the buttons that need a current row are switched off.
+            ValidareControale();
         }
 
         private async Task<Boolean> Stergere(Guid IdLII_Header)
