@@ -28,7 +28,7 @@ namespace RensaVio.Tests
             {
                 try { job(f); }
                 catch (Exception e) { failure = e; }
-                finally { if (!f.IsDisposed && f.Visible) f.Close(); }
+                finally { if (f.Visible && f.DialogResult == DialogResult.None) f.Close(); }
             });
             open();
             if (failure != null)
@@ -56,8 +56,16 @@ namespace RensaVio.Tests
         {
             Ui.Click(f, "b_DataInitialaCancel");
             Ui.Click(f, "b_DataFinalaCancel");
-            Ui.Click(f, "b_Refresh");
-            Ui.Until(() => Grid(f).RowCount == count);
+            Refresh(f);
+            Assert.Equal(count, Grid(f).RowCount);
+        }
+
+        /// <summary>Refreshes the list, or waits for a request the form is making, until its answer is in.</summary>
+        static void Refresh(Form f, bool click = true)
+        {
+            if (click)
+                Ui.Click(f, "b_Refresh");
+            Ui.Until(() => !f.UseWaitCursor);
         }
 
         static void Select(DataGridView grid, int row) => grid.CurrentCell = grid.Rows[row].Cells[grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index];
@@ -77,6 +85,43 @@ namespace RensaVio.Tests
                 Ui.Until(() => Ui.Get<ToolStripItem>(f, "b_Adaugare").Enabled);
                 job(f);
             });
+        }
+
+
+        static DS_LII Data(Form f) => Ui.Get<DS_LII>(f, "dS_LII");
+
+        /// <summary>Waits until the lines' request has come back and the table is accepted or rolled back.</summary>
+        static void Settled(LII_Detaliu_Form f) => Ui.Until(() => Data(f).LII_Date.GetChanges() == null && !f.UseWaitCursor);
+
+        /// <summary>
+        /// Fills a line dialog: picks the code in BatchListForm, the location, the items and the
+        /// element weight, and, when a zone is given, marks the line outside the location with it.
+        /// </summary>
+        static void FillLine(Dialogs dialogs, Form r, string batch, string location, string items, string weight, string zone = null)
+        {
+            Modal<BatchListForm>(dialogs, () => Ui.Click(r, "b_GetBatch"), b =>
+            {
+                var codes = Ui.Get<DataGridView>(b, "dGV_BatchList");
+                Select(codes, Enumerable.Range(0, codes.RowCount).Single(i => Cell(codes, i, "Batch") == batch));
+                Ui.Click(b, "b_Confirmare");
+            });
+            var locations = Ui.Get<ComboBox>(r, "batchLocationCodeComboBox");
+            locations.SelectedIndex = locations.FindStringExact(location);
+            Ui.Type(r, "itemsTextBox", items);
+            Ui.Type(r, "elementWeightTextBox", weight);
+            if (zone != null)
+            {
+                var outside = Ui.Get<CheckBox>(r, "inAfaraLocatieiCheckBox");
+                outside.Focus();
+                outside.Checked = true;
+                var zones = Ui.Get<ComboBox>(r, "mBAToComboBox");
+                Assert.True(zones.Enabled);
+                zones.Focus();
+                zones.SelectedIndex = zones.FindStringExact(zone);
+            }
+            Ui.Type(r, "commentTextBox", "test");
+            Assert.True(Ui.Get<Button>(r, "b_Confirmare").Enabled);
+            Ui.Click(r, "b_Confirmare");
         }
 
         [Fact]
@@ -104,6 +149,137 @@ namespace RensaVio.Tests
                     }
                 });
                 Assert.StartsWith("Atentie !", dialogs.Messages.Single());
+            }
+        }
+
+        [Fact]
+        public void Headers_AddModifyAndDeleteTheLastSwitchesTheRowButtonsOff()
+        {
+            using (new StandIn())
+            using (var dialogs = new Dialogs())
+            {
+                InList(dialogs, f =>
+                {
+                    // The current month holds no inventory yet: a new one dated today is listed in it.
+                    Modal<LII_HeaderForm>(dialogs, () => Ui.Click(f, "b_Adaugare"), h =>
+                    {
+                        Ui.Get<Control>(h, "d_Data").Focus();
+                        Ui.Type(h, "d_Responsabil", "Ana Pop");
+                        Ui.Click(h, "b_Confirmare");
+                        Ui.Until(() => !h.Visible);
+                    });
+                    Assert.Equal(1, Grid(f).RowCount);
+                    Modal<LII_HeaderForm>(dialogs, () => Ui.Click(f, "b_Modificare"), h =>
+                    {
+                        Ui.Type(h, "d_Responsabil", "Ana Popa");
+                        Ui.Get<CheckBox>(h, "d_PIT").Focus();
+                        Ui.Get<CheckBox>(h, "d_PIT").Checked = true;
+                        Ui.Click(h, "b_Confirmare");
+                    });
+                    Refresh(f, false);
+                    Refresh(f);
+                    Assert.Equal("Ana Popa", Cell(Grid(f), 0, "Responsabil"));
+                    Assert.Equal(DateTime.Today, (DateTime)((DataRowView)Grid(f).Rows[0].DataBoundItem)["Data"]);
+                    Assert.Equal("True", Cell(Grid(f), 0, "PIT"));
+
+                    Ui.Click(f, "b_Stergere");
+                    Ui.Until(() => Grid(f).RowCount == 0);
+                    Assert.False(Ui.Get<ToolStripItem>(f, "b_Modificare").Enabled);
+                    Assert.False(Ui.Get<ToolStripItem>(f, "b_Stergere").Enabled);
+                    Assert.False(Ui.Get<Button>(f, "b_Mesaje").Enabled);
+                    Refresh(f);
+                    Assert.Equal(0, Grid(f).RowCount);
+                });
+            }
+        }
+
+        [Fact]
+        public void Headers_ACancelledAddKeepsTheListAndAValidatedOneIsNotDeleted()
+        {
+            using (new StandIn())
+            using (var dialogs = new Dialogs())
+            {
+                InList(dialogs, f =>
+                {
+                    AllInventories(f, 3);
+                    Modal<LII_HeaderForm>(dialogs, () => Ui.Click(f, "b_Adaugare"), h => Ui.Click(h, "b_Anulare"));
+                    Assert.Equal(3, Grid(f).RowCount);
+
+                    Select(Grid(f), 0);
+                    Ui.Click(f, "b_Stergere");
+                    Assert.Equal("NU se poate sterge o inregistrare Validata!", dialogs.Messages.Last());
+                    Refresh(f);
+                    Assert.Equal(3, Grid(f).RowCount);
+                });
+            }
+        }
+
+        [Fact]
+        public void Mesaje_OpensTheDossierOfTheInventory()
+        {
+            using (new StandIn())
+            using (var dialogs = new Dialogs())
+            {
+                Guid opened = Guid.Empty;
+                InList(dialogs, f =>
+                {
+                    AllInventories(f, 3);
+                    Select(Grid(f), 1);
+                    Modal<DosarMainForm>(dialogs, () => Ui.Click(f, "b_Mesaje"), d => opened = d.F_IdDosar);
+                });
+                Assert.Equal(Dosar102, opened);
+            }
+        }
+
+        [Fact]
+        public void Lines_AddBothKindsMoveOneToTheTopAndDeleteItRenumbersTheRest()
+        {
+            using (new StandIn())
+            using (var dialogs = new Dialogs())
+            {
+                InList(dialogs, list =>
+                {
+                    AllInventories(list, 3);
+                    InDetail(dialogs, list, 2, f =>
+                    {
+                        Assert.Equal(5m.ToString("N0"), Ui.Get<Control>(f, "suma_Items").Text);
+                        Assert.Equal(217.1m.ToString("N3"), Ui.Get<Control>(f, "suma_ElementWeight").Text);
+
+                        Modal<LII_DateRecord>(dialogs, () => Ui.Click(f, "adaugareINSTALATIEToolStripMenuItem"),
+                            r => FillLine(dialogs, r, "RO-DU-002", "RO-DEP2", "1", "40", "EXTERIOR"));
+                        Settled(f);
+                        Modal<LII_DateCompusiRecord>(dialogs, () => Ui.Click(f, "adaugareCOMPUSCHIMICToolStripMenuItem"),
+                            r => FillLine(dialogs, r, "RO-TH-020", "RO-LAB1", "2", "8"));
+                        Settled(f);
+                        Assert.Equal(new[] { "1", "2", "3", "4", "5" }, Column(Grid(f), "NrCrt"));
+
+                        // The compound added last moves to the top; the others shift down.
+                        Select(Grid(f), 4);
+                        Modal<LII_DateCompusiRecord>(dialogs, () => Ui.Click(f, "b_Modificare"), r =>
+                        {
+                            Ui.Type(r, "nrCrtTextBox", "1");
+                            Ui.Type(r, "commentTextBox", "mutat");
+                            Ui.Click(r, "b_Confirmare");
+                        });
+                        Settled(f);
+
+                        // Deleting the first line renumbers the rest from 1.
+                        Select(Grid(f), 0);
+                        Ui.Click(f, "b_Stergere");
+                        Ui.Until(() => Grid(f).RowCount == 4);
+                        Settled(f);
+                    });
+                    InDetail(dialogs, list, 2, f =>
+                    {
+                        Assert.Equal(new[] { "1", "2", "3", "4" }, Column(Grid(f), "NrCrt"));
+                        Assert.Equal(new[] { "RO-DU-001", "RO-NAT-010", "RO-TH-020", "RO-DU-002" }, Column(Grid(f), "Batch"));
+                        Assert.Equal(new[] { "RO-LAB1", "RO-DEP2", "RO-DEP2", "RO-DEP2" }, Column(Grid(f), "BatchLocationCode"));
+                        var added = (DataRowView)Grid(f).Rows[3].DataBoundItem;
+                        Assert.Equal(new object[] { "INSTALATII", "Colimator uraniu saracit", "EXTERIOR", true, 1m, 40m },
+                            new[] { "TipMN", "InstalatieDenumire", "MBATo", "InAfaraLocatiei", "Items", "ElementWeight" }.Select(c => added[c]));
+                    });
+                });
+                Assert.Equal(new[] { "Confirmati alegerea facuta?", "Confirmati alegerea facuta?", "Sigur Stergeti inregistrarea ?" }, dialogs.Messages.Skip(1));
             }
         }
     }

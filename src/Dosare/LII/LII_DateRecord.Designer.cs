@@ -349,7 +349,7 @@ namespace RensaVio.Dosare.LII
             // 
             // inAfaraLocatieiCheckBox
             // 
-            this.inAfaraLocatieiCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.bS_LII_Date, "InAfaraLocatiei", true));
+            this.inAfaraLocatieiCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.bS_LII_Date, "InAfaraLocatiei", true));
             this.inAfaraLocatieiCheckBox.Location = new System.Drawing.Point(200, 344);
             this.inAfaraLocatieiCheckBox.Name = "inAfaraLocatieiCheckBox";
             this.inAfaraLocatieiCheckBox.Size = new System.Drawing.Size(104, 24);
