@@ -23,9 +23,11 @@ namespace WebService
 
             // Why the lines of a header can't be changed, or null when they can.
             IResult Refused(LIIHeaderModel header) =>
-                header == null ? Results.NotFound("Inventarul nu exista")
-                : header.Validat ? Results.Conflict("Inventarul este validat si nu poate fi modificat")
+                header == null ? Refuz(404, "Inventarul nu exista")
+                : header.Validat ? Refuz(409, "Inventarul este validat si nu poate fi modificat")
                 : null;
+
+            IResult Refuz(int status, string text) => Results.Text(text, "text/plain", statusCode: status);
 
             DateTime Day(string text) => DateTime.ParseExact(text, "yyyy.MM.dd", CultureInfo.InvariantCulture);
 
@@ -46,7 +48,7 @@ namespace WebService
                 foreach (var row in rows)
                 {
                     if (!store.Dosare.Any(d => d.IdDosar == row.IdDosar && d.IdRemoteUser == user.IdRemoteUser))
-                        return Results.BadRequest("Dosarul inventarului nu exista");
+                        return Refuz(400, "Dosarul inventarului nu exista");
                     row.IdRemoteUser = user.IdRemoteUser;
                     row.BatchNo = user.BatchNo;
                     row.Holder = user.Holder;
@@ -74,9 +76,9 @@ namespace WebService
             {
                 var header = Header(context, id);
                 if (header == null)
-                    return Results.NotFound("Inventarul nu exista");
+                    return Refuz(404, "Inventarul nu exista");
                 if (header.Validat || header.PreluatWRMZ)
-                    return Results.Conflict("NU se poate sterge un inventar validat");
+                    return Refuz(409, "NU se poate sterge un inventar validat");
                 store.LIIDate.RemoveAll(d => d.IdLII_Header == id);
                 store.LIIHeaders.Remove(header);
                 return Results.Ok();
@@ -84,7 +86,7 @@ namespace WebService
 
             app.MapGet("/LII/Date/{id}", (HttpContext context, Guid id) =>
                 Header(context, id) == null
-                    ? Results.NotFound("Inventarul nu exista")
+                    ? Refuz(404, "Inventarul nu exista")
                     : Results.Json(store.LIIDate.Where(d => d.IdLII_Header == id).OrderBy(d => d.NrCrt).ToList()));
 
             app.MapPost("/LII/Date", (HttpContext context, List<LIIDateModel> rows) =>
@@ -104,7 +106,7 @@ namespace WebService
                 {
                     int index = store.LIIDate.FindIndex(d => d.IdLII_Date == row.IdLII_Date);
                     if (index < 0)
-                        return Results.NotFound("Linia de inventar nu exista");
+                        return Refuz(404, "Linia de inventar nu exista");
                     if (Refused(Header(context, store.LIIDate[index].IdLII_Header)) is IResult refused)
                         return refused;
                     row.IdLII_Header = store.LIIDate[index].IdLII_Header;
@@ -117,7 +119,7 @@ namespace WebService
             {
                 var line = store.LIIDate.FirstOrDefault(d => d.IdLII_Date == id);
                 if (line == null)
-                    return Results.NotFound("Linia de inventar nu exista");
+                    return Refuz(404, "Linia de inventar nu exista");
                 if (Refused(Header(context, line.IdLII_Header)) is IResult refused)
                     return refused;
                 store.LIIDate.Remove(line);
@@ -135,7 +137,7 @@ namespace WebService
                     .Where(h => h.IdRemoteUser == header.IdRemoteUser && h.Data < header.Data)
                     .OrderByDescending(h => h.Data).FirstOrDefault();
                 if (previous == null)
-                    return Results.NotFound("Nu exista un inventar precedent");
+                    return Refuz(404, "Nu exista un inventar precedent");
                 var copies = store.LIIDate.Where(d => d.IdLII_Header == previous.IdLII_Header).Select(d =>
                 {
                     var copy = System.Text.Json.JsonSerializer.Deserialize<LIIDateModel>(System.Text.Json.JsonSerializer.Serialize(d));

@@ -24,13 +24,15 @@ namespace RensaVio.Tests
         static void Modal<T>(Dialogs dialogs, Action open, Action<T> job) where T : Form
         {
             Exception failure = null;
+            bool done = false;
             dialogs.On<T>(f =>
             {
                 try { job(f); }
                 catch (Exception e) { failure = e; }
-                finally { if (f.Visible && f.DialogResult == DialogResult.None) f.Close(); }
+                finally { if (f.Visible && f.DialogResult == DialogResult.None) f.Close(); done = true; }
             });
             open();
+            Ui.Until(() => done);
             if (failure != null)
                 ExceptionDispatchInfo.Capture(failure).Throw();
         }
@@ -38,6 +40,8 @@ namespace RensaVio.Tests
         /// <summary>Signs in and runs the job in Inventare → Consultare Lista Inventare.</summary>
         static void InList(Dialogs dialogs, Action<LII_Form> job)
         {
+            // As on the program's UI thread, so that awaits resume there, after the handler that awaited.
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             using (var main = SignInTests.Start())
             {
                 SignInTests.SignIn(main, dialogs);
@@ -138,15 +142,19 @@ namespace RensaVio.Tests
                     Assert.Equal(new[] { "True", "True", "True" }, Column(Grid(f), "HasRecords"));
 
                     // Opened as DosarMainForm.AccesInventar opens it for an Inventar dossier.
-                    using (var fromDossier = new LII_Form { IdRemoteUser = WRMZForm.IdRemoteUser, BatchNo = WRMZForm.BatchNo, F_IdDosar = Dosar102 })
+                    Modal<LII_Form>(dialogs, () =>
                     {
-                        fromDossier.Show();
-                        Ui.Until(() => Grid(fromDossier).RowCount > 0);
+                        using (var fromDossier = new LII_Form { IdRemoteUser = WRMZForm.IdRemoteUser, BatchNo = WRMZForm.BatchNo, F_IdDosar = Dosar102 })
+                            fromDossier.ShowDialog(f);
+                    }, d =>
+                    {
+                        Ui.Until(() => Grid(d).RowCount > 0);
                         Ui.Pump(200);
-                        Assert.Equal(new[] { "30.06.2026" }, Column(Grid(fromDossier), "Data").Select(d => DateTime.Parse(d).ToString("dd.MM.yyyy")));
-                        Assert.False(Ui.Get<ToolStripItem>(fromDossier, "b_Adaugare").Enabled);
-                        Assert.False(Ui.Get<ToolStripItem>(fromDossier, "b_Stergere").Enabled);
-                    }
+                        Assert.Equal(new[] { new DateTime(2026, 6, 30) }, Enumerable.Range(0, 1).Select(i => ((DataRowView)Grid(d).Rows[i].DataBoundItem)["Data"]).Cast<DateTime>());
+                        Assert.Equal(1, Grid(d).RowCount);
+                        Assert.False(Ui.Get<ToolStripItem>(d, "b_Adaugare").Enabled);
+                        Assert.False(Ui.Get<ToolStripItem>(d, "b_Stergere").Enabled);
+                    });
                 });
                 Assert.StartsWith("Atentie !", dialogs.Messages.Single());
             }
@@ -280,6 +288,137 @@ namespace RensaVio.Tests
                     });
                 });
                 Assert.Equal(new[] { "Confirmati alegerea facuta?", "Confirmati alegerea facuta?", "Sigur Stergeti inregistrarea ?" }, dialogs.Messages.Skip(1));
+            }
+        }
+        [Fact]
+        public void Lines_ImportReplacesThemWithThePreviousInventorysLines()
+        {
+            using (new StandIn())
+            using (var dialogs = new Dialogs())
+            {
+                InList(dialogs, list =>
+                {
+                    AllInventories(list, 3);
+                    InDetail(dialogs, list, 2, f =>
+                    {
+                        Ui.Click(f, "b_Import");
+                        Ui.Until(() => Column(Grid(f), "Batch").SequenceEqual(new[] { "RO-DU-001", "RO-DU-002", "RO-NAT-010" }));
+                        Assert.Equal(new[] { "1", "2", "3" }, Column(Grid(f), "NrCrt"));
+                    });
+                    InDetail(dialogs, list, 2, f => Assert.Equal(new[] { "RO-DU-001", "RO-DU-002", "RO-NAT-010" }, Column(Grid(f), "Batch")));
+                });
+                Assert.StartsWith("ATENTIE !", dialogs.Messages.Last());
+            }
+        }
+
+        [Fact]
+        public void Lines_WithNoCodeChosenCantBeConfirmedAndAFailedDeleteRenumbersNothing()
+        {
+            using (var standIn = new StandIn())
+            using (var dialogs = new Dialogs())
+            {
+                InList(dialogs, list =>
+                {
+                    AllInventories(list, 3);
+                    InDetail(dialogs, list, 2, f =>
+                    {
+                        bool confirmEnabled = true;
+                        Modal<LII_DateRecord>(dialogs, () => Ui.Click(f, "adaugareINSTALATIEToolStripMenuItem"), r =>
+                        {
+                            Ui.Type(r, "itemsTextBox", "1");
+                            confirmEnabled = Ui.Get<Button>(r, "b_Confirmare").Enabled;
+                            Ui.Click(r, "b_Anulare");
+                        });
+                        Settled(f);
+                        Assert.False(confirmEnabled);
+                        Assert.Equal(3, Grid(f).RowCount);
+
+                        // The first line is gone from the service already: its delete fails.
+                        standIn.Send(HttpMethod.Delete, "LII/Date/" + Cell(Grid(f), 0, "IdLII_Date"), bearer: Program.WSHttpClient.DefaultRequestHeaders.Authorization.Parameter);
+                        Select(Grid(f), 0);
+                        Ui.Click(f, "b_Stergere");
+                        Ui.Until(() => dialogs.Messages.Any(m => m.StartsWith("Eroare!")));
+                        Ui.Pump();
+                        Settled(f);
+                        Assert.Equal(3, Grid(f).RowCount);
+                    });
+                });
+                Assert.Equal(new[] { "Eroare! StatusCode: NotFound Reason: Linia de inventar nu exista" }, dialogs.Messages.Where(m => m.StartsWith("Eroare!")));
+            }
+        }
+
+        [Fact]
+        public void Tiparire_ShowsTheLinesWithTheHeaderAndTheLocations()
+        {
+            using (new StandIn())
+            using (var dialogs = new Dialogs())
+            {
+                string report = null;
+                InList(dialogs, list =>
+                {
+                    AllInventories(list, 3);
+                    InDetail(dialogs, list, 2, f => Modal<Print_LII_Form>(dialogs, () => Ui.Click(f, "b_Raport"), p =>
+                    {
+                        var viewer = Ui.Get<ReportViewer>(p, "rV_LIIPrint");
+                        Ui.Until(() => viewer.ReportText.Length > 0);
+                        report = viewer.ReportText;
+                    }));
+                });
+                Assert.Equal(new[] { "Raport: RensaVio.Dosare.LII.PrintLII.rdlc", "Data = 30.11.2026", "Holder = SC Exemplu Nuclear SRL", "PIL = false",
+                    "Responsabil = Maria Ionescu", "Locatii = RO-LAB1, RO-DEP2", "", "Sursa de date: bS_LII_Date" }, report.Split('\n').Take(8).Select(l => l.TrimEnd('\r')));
+                Assert.Equal(new[] { "RO-DU-001", "RO-NAT-010", "RO-TH-020" }, report.Split('\n').Skip(9).Where(l => l.Length > 1).Select(l => l.Split('\t')[5]));
+            }
+        }
+
+        [Fact]
+        public void Comparare_ShowsPerBatchAndLocationBothInventoriesAndTheDifference()
+        {
+            using (new StandIn())
+            using (var dialogs = new Dialogs())
+            {
+                string report = null;
+                InList(dialogs, f =>
+                {
+                    AllInventories(f, 3);
+                    Grid(f).ClearSelection();
+                    Grid(f).Rows[2].Selected = true;
+                    Grid(f).Rows[1].Selected = true;
+                    Modal<Print_Comparare_LII_Form>(dialogs, () => Ui.Click(f, "comparareADouaInventareToolStripMenuItem"), p =>
+                    {
+                        var viewer = Ui.Get<ReportViewer>(p, "rV_ComparareLII");
+                        Ui.Until(() => viewer.ReportText.Length > 0);
+                        report = viewer.ReportText;
+                    });
+                });
+                Func<object[], string> row = values => string.Join("\t", values.Select(Convert.ToString));
+                Assert.Equal(new[] { "Raport: RensaVio.Dosare.LII.ComparareLII.rdlc", "Data1 = 30.06.2026", "Data2 = 30.11.2026", "Holder = SC Exemplu Nuclear SRL", "",
+                    "Sursa de date: bS_LII_Comparare",
+                    "Batch\tBatchLocationCode\tItems1\tElementWeight1\tFissileWeight1\tItems2\tElementWeight2\tFissileWeight2\tDiferentaItems\tDiferentaElementWeight\tDiferentaFissileWeight",
+                    row(new object[] { "RO-DU-001", "RO-LAB1", 2m, 150.0m, 0m, 3m, 210.0m, 0m, 1m, 60.0m, 0m }),
+                    row(new object[] { "RO-DU-002", "RO-LAB1", 1m, 40.0m, 0m, 0m, 0m, 0m, -1m, -40.0m, 0m }),
+                    row(new object[] { "RO-NAT-010", "RO-DEP2", 1m, 2.3m, 0m, 1m, 2.1m, 0m, 0m, -0.2m, 0m }),
+                    row(new object[] { "RO-TH-020", "RO-DEP2", 0m, 0m, 0m, 1m, 5.0m, 0m, 1m, 5.0m, 0m }) },
+                    report.TrimEnd().Split('\n').Select(l => l.TrimEnd('\r')));
+            }
+        }
+
+        [Fact]
+        public void Comparare_WithOneInventorySelectedAsksForTwo()
+        {
+            using (new StandIn())
+            using (var dialogs = new Dialogs())
+            {
+                bool opened = false;
+                dialogs.On<Print_Comparare_LII_Form>(p => { opened = true; p.Close(); });
+                InList(dialogs, f =>
+                {
+                    AllInventories(f, 3);
+                    Select(Grid(f), 1);
+                    Ui.Click(f, "comparareADouaInventareToolStripMenuItem");
+                    Ui.Pump(200);
+                });
+                Assert.Equal("Selectati doua inventare pentru comparare !", dialogs.Messages.Last());
+                Assert.False(opened);
             }
         }
     }

@@ -43,7 +43,6 @@ namespace RensaVio.Dosare.LII
             // 
             this.bS_LII_Comparare.DataMember = "LII_Comparare";
             this.bS_LII_Comparare.DataSource = this.dS_LII;
-            this.bS_LII_Comparare.Sort = "Batch, BatchLocationCode";
             // 
             // Print_Comparare_LII_Form
             // 

@@ -165,6 +165,7 @@ namespace RensaVio.Dosare.LII
         /// </summary>
         private void ExecutareRaport()
         {
+            this.bS_LII_Comparare.Sort = "Batch, BatchLocationCode";
             ReportDataSource rds = new ReportDataSource("bS_LII_Comparare", this.bS_LII_Comparare);
             rV_ComparareLII.LocalReport.DataSources.Clear();
             rV_ComparareLII.LocalReport.DataSources.Add(rds);

@@ -43,7 +43,6 @@ namespace RensaVio.Dosare.LII
             // 
             this.bS_LII_Date.DataMember = "LII_Date";
             this.bS_LII_Date.DataSource = this.dS_LII;
-            this.bS_LII_Date.Sort = "NrCrt";
             // 
             // Print_LII_Form
             // 
