@@ -272,8 +272,8 @@ namespace RensaVio.Dosare.LII
 
         private void inAfaraLocatieiCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            // Toggling the outside-location box re-runs the control rules, including the zone
-            // ValueMember reset when the box is unchecked.
+            // Toggling the outside-location box re-runs the control rules: the zone combo is
+            // enabled while it is checked, and its ValueMember reset when it is unchecked.
             ValidareControale();
         }
 
