@@ -254,7 +254,7 @@ namespace RensaVio.Tests
                         Assert.Equal(217.1m.ToString("N3"), Ui.Get<Control>(f, "suma_ElementWeight").Text);
 
                         Modal<LII_DateRecord>(dialogs, () => Ui.Click(f, "adaugareINSTALATIEToolStripMenuItem"),
-                            r => FillLine(dialogs, r, "RO-DU-002", "RO-DEP2", "1", "40", "EXTERIOR"));
+                            r => FillLine(dialogs, r, "RO-DU-002", "RO-DEP2", "1", "40", "EXTR"));
                         Settled(f);
                         Modal<LII_DateCompusiRecord>(dialogs, () => Ui.Click(f, "adaugareCOMPUSCHIMICToolStripMenuItem"),
                             r => FillLine(dialogs, r, "RO-TH-020", "RO-LAB1", "2", "8"));
@@ -283,7 +283,7 @@ namespace RensaVio.Tests
                         Assert.Equal(new[] { "RO-DU-001", "RO-NAT-010", "RO-TH-020", "RO-DU-002" }, Column(Grid(f), "Batch"));
                         Assert.Equal(new[] { "RO-LAB1", "RO-DEP2", "RO-DEP2", "RO-DEP2" }, Column(Grid(f), "BatchLocationCode"));
                         var added = (DataRowView)Grid(f).Rows[3].DataBoundItem;
-                        Assert.Equal(new object[] { "INSTALATII", "Colimator uraniu saracit", "EXTERIOR", true, 1m, 40m },
+                        Assert.Equal(new object[] { "INSTALATII", "Colimator uraniu saracit", "EXTR", true, 1m, 40m },
                             new[] { "TipMN", "InstalatieDenumire", "MBATo", "InAfaraLocatiei", "Items", "ElementWeight" }.Select(c => added[c]));
                     });
                 });
