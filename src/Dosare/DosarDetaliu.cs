@@ -199,9 +199,11 @@ namespace RensaVio.Dosare
             this.d_Operatie.SelectedValue = idOper;
             this.d_DataDeschidere.Value = this.dataDeschidere.Date;
             this.d_DataInchidere.Value = this.dataInchidere.Date;
-            this.d_DataValidare.Value = this.dataValidare.Date;
 
+            // Checked first: its CheckedChanged stamps today, so the stored validation date is
+            // set after it.
             this.d_Validat.Checked = this.validat;
+            this.d_DataValidare.Value = this.dataValidare.Date;
             this.d_PreluatWRMZ.Checked = this.preluatWRMZ;
             this.d_ServerIssued.Checked = this.serverIssued;
 

@@ -187,8 +187,8 @@ namespace RensaVio.Dosare
             bool RetVal = false;
             dT.Rows.Clear();
             DataRow row;
-            // Existing rows are dropped first, and the new ones stay Added because no
-            // AcceptChanges is called here. The method always returns false.
+            // Existing rows are dropped first; the new ones are accepted, so a failed change can
+            // be rejected back to them. The method always returns false.
             foreach (MesajRowModel m in data.MesajRows)
             {
                 row = dT.NewRow();
@@ -203,6 +203,7 @@ namespace RensaVio.Dosare
 
                 dT.Rows.Add(row);
             }
+            dT.AcceptChanges();
             return RetVal;
         }
 
@@ -364,12 +365,12 @@ namespace RensaVio.Dosare
         {
             
             // Only the combo texts listed in the designer are recognised. An unknown text leaves
-            // both filter flags as they were. The empty choice clears only f_Validat and keeps any
-            // earlier f_PreluatWRMZ.
+            // both filter flags as they were. The empty choice clears both flags.
             switch (cB_StareValidare.Text.Trim())
             {
                 case "":
                     f_Validat = null;
+                    f_PreluatWRMZ = null;
                     break;
 
                 case "Doar Nevalidate":
@@ -452,12 +453,12 @@ namespace RensaVio.Dosare
                     {
                         DataRowView dRV = (DataRowView)bS_Dosar.Current;
                         // Once a Dosar has been taken over into WRMZ (PreluatWRMZ), its messages
-                        // can no longer be added, edited or given attachments. Downloads are still
-                        // allowed.
+                        // can no longer be added, edited, deleted or given attachments. Downloads
+                        // are still allowed.
                         bool Preluat = (bool)dRV["PreluatWRMZ"];
                         b_AdaugareMesaj.Enabled = !Preluat;
                         b_ModificareMesaj.Enabled = !Preluat;
-                        b_StergereMesaj.Enabled = false;
+                        b_StergereMesaj.Enabled = !Preluat;
                         b_UploadFile.Enabled = !Preluat;
                         b_DownloadFile.Enabled = true;
                     }
@@ -529,6 +530,8 @@ namespace RensaVio.Dosare
                 // AddNew creates a pending row that must be finished by EndEdit, or discarded by
                 // CancelEdit and RejectChanges if the dialog is cancelled.
                 dRV = (DataRowView)bS_Dosar.AddNew();
+                // Under Mono AddNew leaves Current where it was; the save reads Current.
+                bS_Dosar.Position = bS_Dosar.IndexOf(dRV);
             }
             else
             {
@@ -602,6 +605,8 @@ namespace RensaVio.Dosare
                     // The row is committed to the binding before the async save, which reads the
                     // values back from bS_Dosar.Current.
                     dRV.EndEdit();
+                    // Mono's grid adds the committed new row a second time, blank; a reset drops it.
+                    bS_Dosar.ResetBindings(false);
                     if (Adaugare)
                     {
                         AdaugareDosar();
@@ -905,15 +910,13 @@ namespace RensaVio.Dosare
                 HttpResponseMessage res = await Program.WSHttpClient.PostAsync("Mesaj/", content);
                 if (res.IsSuccessStatusCode)
                 {
-                    // AcceptChanges and RejectChanges here act on DosarFilteredRemote, so the
-                    // Mesaj row's RowState is not settled by this method.
-                    dS_Dosar.DosarFilteredRemote.AcceptChanges();
+                    dS_Dosar.Mesaj.AcceptChanges();
                     RetVal = true;
                 }
                 else
                 {
                     UseWaitCursor = false;
-                    dS_Dosar.DosarFilteredRemote.RejectChanges();
+                    dS_Dosar.Mesaj.RejectChanges();
                     MessageBox.Show("Eroare! StatusCode: " + res.StatusCode + " Reason: " + res.ReasonPhrase);
                 }
 
@@ -925,8 +928,8 @@ namespace RensaVio.Dosare
                 using (TratareErori.TratareErori tErr = new TratareErori.TratareErori())
                 {
                     tErr.MesajEroareSQL(ex);
-                    bS_Dosar.CancelEdit();
-                    dS_Dosar.DosarFilteredRemote.RejectChanges();
+                    bS_Mesaj.CancelEdit();
+                    dS_Dosar.Mesaj.RejectChanges();
                 }
             }
             catch (Exception ex)
@@ -934,8 +937,8 @@ namespace RensaVio.Dosare
                 UseWaitCursor = false;
                 MessageBox.Show("Eroare de actualizare date\n" + ex.Message,
                     "Avertizare Eroare");
-                bS_Dosar.CancelEdit();
-                dS_Dosar.DosarFilteredRemote.RejectChanges();
+                bS_Mesaj.CancelEdit();
+                dS_Dosar.Mesaj.RejectChanges();
             }
 
             dGV_Mesaj.Focus();
@@ -976,11 +979,11 @@ namespace RensaVio.Dosare
                 HttpResponseMessage res = await Program.WSHttpClient.PutAsync("Mesaj/", content);
                 if (res.IsSuccessStatusCode)
                 {
-                    dS_Dosar.DosarFilteredRemote.AcceptChanges();
+                    dS_Dosar.Mesaj.AcceptChanges();
                 }
                 else
                 {
-                    dS_Dosar.DosarFilteredRemote.RejectChanges();
+                    dS_Dosar.Mesaj.RejectChanges();
                     RetValue = false;
                     MessageBox.Show("Eroare! StatusCode: " + res.StatusCode + " Reason: " + res.ReasonPhrase);
                 }
@@ -993,8 +996,8 @@ namespace RensaVio.Dosare
                 using (TratareErori.TratareErori tErr = new TratareErori.TratareErori())
                 {
                     tErr.MesajEroareSQL(ex);
-                    bS_Dosar.CancelEdit();
-                    dS_Dosar.DosarFilteredRemote.RejectChanges();
+                    bS_Mesaj.CancelEdit();
+                    dS_Dosar.Mesaj.RejectChanges();
                     RetValue = false;
                 }
             }
@@ -1003,8 +1006,8 @@ namespace RensaVio.Dosare
                 UseWaitCursor = false;
                 MessageBox.Show("Eroare de actualizare date\n" + ex.Message,
                     "Avertizare Eroare");
-                bS_Dosar.CancelEdit();
-                dS_Dosar.DosarFilteredRemote.RejectChanges();
+                bS_Mesaj.CancelEdit();
+                dS_Dosar.Mesaj.RejectChanges();
                 RetValue = false;
             }
 
@@ -1034,12 +1037,12 @@ namespace RensaVio.Dosare
 
                 if (res.IsSuccessStatusCode)
                 {
-                    dS_Dosar.DosarFilteredRemote.AcceptChanges();
+                    dS_Dosar.Mesaj.AcceptChanges();
                 }
                 else
                 {
                     UseWaitCursor = false;
-                    dS_Dosar.DosarFilteredRemote.RejectChanges();
+                    dS_Dosar.Mesaj.RejectChanges();
                     MessageBox.Show("Eroare! StatusCode: " + res.StatusCode + " Reason: " + res.ReasonPhrase);
                 }
                 UseWaitCursor = false;
@@ -1050,8 +1053,8 @@ namespace RensaVio.Dosare
                 using (TratareErori.TratareErori tErr = new TratareErori.TratareErori())
                 {
                     tErr.MesajEroareSQL(ex);
-                    bS_Dosar.CancelEdit();
-                    dS_Dosar.DosarFilteredRemote.RejectChanges();
+                    bS_Mesaj.CancelEdit();
+                    dS_Dosar.Mesaj.RejectChanges();
                 }
             }
             catch (Exception ex)
@@ -1059,8 +1062,8 @@ namespace RensaVio.Dosare
                 UseWaitCursor = false;
                 MessageBox.Show("Eroare de actualizare date\n" + ex.Message,
                     "Avertizare Eroare");
-                bS_Dosar.CancelEdit();
-                dS_Dosar.DosarFilteredRemote.RejectChanges();
+                bS_Mesaj.CancelEdit();
+                dS_Dosar.Mesaj.RejectChanges();
             }
 
             dGV_Mesaj.Focus();
@@ -1168,8 +1171,10 @@ namespace RensaVio.Dosare
             DataRowView dRV;
             if (Adaugare)
             {
-                bS_Mesaj.AddNew();
-                dRV = (DataRowView)bS_Mesaj.Current;
+                // Under Mono AddNew leaves Current where it was: the new row is the one it returns,
+                // made current as on .NET.
+                dRV = (DataRowView)bS_Mesaj.AddNew();
+                bS_Mesaj.Position = bS_Mesaj.IndexOf(dRV);
                 // A new message takes the current Dosar's id, a new Guid and today's date.
                 // RemoteIssued is true, marking it as issued by the local user.
                 dRV["IdDosar"] = (Guid)((DataRowView)bS_Dosar.Current)["IdDosar"];
@@ -1218,6 +1223,8 @@ namespace RensaVio.Dosare
                     dRV["NrMesaj"] = md.NrMesaj;
                     dRV["Mesaj"] = md.Mesaj.Trim();
                     dRV.EndEdit();
+                    // Mono's grid adds the committed new row a second time, blank; a reset drops it.
+                    bS_Mesaj.ResetBindings(false);
                     if (Adaugare)
                     {
                         RetVal = await AdaugareMesaj();
@@ -1479,7 +1486,7 @@ namespace RensaVio.Dosare
                         if (DownloadRequired)
                         {
                             if (FullFileName.Length > 0)
-                                FullFileName += @"\";
+                                FullFileName += Path.DirectorySeparatorChar; // "\" on Windows, "/" under Mono
 
                             // Only the final path component sent by the server is kept, and empty,
                             // "." and ".." are rejected. This way the file is written inside the

@@ -69,14 +69,16 @@ namespace RensaVio.Models
     /// <summary>
     /// One movement line of the monthly report. It is copied by reflection into the
     /// DS_Informare.InformarePrint table, so every property must be a column of that table with
-    /// the same type. The first four come from the notification header, the rest from its line.
+    /// the same type. The first five come from the notification header (S_Nume and R_Nume are its
+    /// sender and receiver), the rest from its line.
     /// </summary>
     public class InformarePrintModel
     {
         public DateTime DataMiscarii { get; set; }
         public string TipMiscare { get; set; }
         public bool Iesire { get; set; }
-        public string Partener { get; set; }
+        public string S_Nume { get; set; }
+        public string R_Nume { get; set; }
         public string MBAFrom { get; set; }
         public string MBATo { get; set; }
         public string Batch { get; set; }
@@ -88,6 +90,24 @@ namespace RensaVio.Models
         public decimal ElementWeight { get; set; }
         public decimal FissileWeight { get; set; }
         public string Document { get; set; }
+    }
+
+    /// <summary>
+    /// One message of the correspondence register (Mesaj/Registru), with its dossier's RefGN and
+    /// operation. It is copied by reflection into the DS_Registru.RegistruPrint table, so every
+    /// property must be a column of that table with the same type. RemoteIssued is true for a
+    /// message the holder sent, false for one the service sent.
+    /// </summary>
+    public class RegistruPrintModel
+    {
+        public string RefGN { get; set; }
+        public string Operatie { get; set; }
+        public int NrMesaj { get; set; }
+        public DateTime DataMesaj { get; set; }
+        public bool RemoteIssued { get; set; }
+        public string Mesaj { get; set; }
+        public string UploadFileName { get; set; }
+        public DateTime DataVizualizarii { get; set; }
     }
 
     /// <summary>

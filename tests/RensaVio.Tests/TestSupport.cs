@@ -129,6 +129,12 @@ namespace RensaVio.Tests
             handlers[typeof(T)] = f => handler((T)f);
         }
 
+        /// <summary>For a dialog form whose type is not public (the file and folder pickers under Mono).</summary>
+        public void On(Type formType, Action<Form> handler)
+        {
+            handlers[formType] = handler;
+        }
+
         private void Answer()
         {
             foreach (var form in Application.OpenForms.Cast<Form>().ToList())
