@@ -98,8 +98,10 @@ namespace RensaVio.Tests
             return row;
         }
 
+        /// <summary>Clicks a toolbar button of the list as the user does: only an enabled one.</summary>
         private static void Click(DosarMainForm f, string button)
         {
+            Assert.True(Ui.Get<ToolStripItem>(f, button).Enabled, button + " is disabled");
             Ui.Click(f, button);
             Idle(f);
         }
@@ -322,7 +324,7 @@ namespace RensaVio.Tests
                     }
                     r.Close();
                 });
-                Ui.Click(f, "b_GenerareInformare");
+                Click(f, "b_GenerareInformare");
             });
 
             Assert.StartsWith("Aceasta functie este valabila doar", messages.Single());
