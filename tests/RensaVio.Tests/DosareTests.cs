@@ -111,15 +111,15 @@ namespace RensaVio.Tests
         {
             Lista((f, dialogs) =>
             {
-                Assert.Equal(new[] { 1, 3, 6 }, NrDosare(f));
+                Assert.Equal(new[] { 1, 3, 6, 102, 103, 201, 202 }, NrDosare(f));
                 Assert.All(Dosare(f), r => Assert.Equal(WRMZForm.IdRemoteUser, (Guid)r["IdRemoteUser"]));
                 Filter(f, 2);
-                Assert.Equal(new[] { 2, 4, 5 }, NrDosare(f));
+                Assert.Equal(new[] { 2, 4, 5, 101, 203, 204 }, NrDosare(f));
                 Filter(f, 3);
                 Assert.Equal(new[] { 4 }, NrDosare(f));
                 // The blank choice lists every dossier, also after "Doar Preluate in WRMZ".
                 Filter(f, 0);
-                Assert.Equal(new[] { 1, 2, 3, 4, 5, 6 }, NrDosare(f));
+                Assert.Equal(new[] { 1, 2, 3, 4, 5, 6, 101, 102, 103, 201, 202, 203, 204 }, NrDosare(f));
 
                 Select(f, 3);
                 Assert.Equal(new[] { 1, 2 }, Mesaje(f).Select(m => (int)m["NrMesaj"]));
@@ -311,7 +311,7 @@ namespace RensaVio.Tests
                 dialogs.On<InformareLunaraForm>(r =>
                 {
                     var viewer = Ui.Get<ReportViewer>(r, "rV_InformarePrint");
-                    foreach (var (month, instalatii) in new[] { (10, false), (10, true), (8, false) })
+                    foreach (var (month, instalatii) in new[] { (9, false), (10, true), (8, false) })
                     {
                         Ui.Get<DateTimePicker>(r, "f_DataInitiala").Value = new DateTime(2026, month, 1);
                         Ui.Get<DateTimePicker>(r, "f_DataFinala").Value = new DateTime(2026, month, 1).AddMonths(1).AddDays(-1);
@@ -331,14 +331,14 @@ namespace RensaVio.Tests
             Assert.Contains("InformareLunaraX.rdlc", reports[0]);
             Assert.Contains("ParRefGN = 2026.012.002 din 02.11.2026", reports[0]);
             Assert.Contains("ParTipMN = COMPUSI CHIMICI", reports[0]);
-            Assert.Contains("Nuclear Supplies GmbH", reports[0]);
-            Assert.Contains("Factura 1045/2026", reports[0]);
-            Assert.Contains("RO-TH-020", reports[0]);
+            Assert.Contains("Institutul de Fizica Atomica", reports[0]);
+            Assert.Contains("RO-NAT-010", reports[0]);
             Assert.DoesNotContain("RO-DU-002", reports[0]);
-            Assert.DoesNotContain("PV 12/2026", reports[0]);
             Assert.Contains("ParTipMN = INSTALATII", reports[1]);
             Assert.Contains("Colimator uraniu saracit", reports[1]);
+            Assert.Contains("Nuclear Fuel GmbH", reports[1]);
             Assert.DoesNotContain("RO-NAT-010", reports[1]);
+            Assert.DoesNotContain("RO-DU-001", reports[1]);
             Assert.Contains("InformareLunaraNoRecords.rdlc", reports[2]);
             Assert.Contains("ParHolder = SC Exemplu Nuclear SRL", reports[2]);
         }
@@ -358,7 +358,7 @@ namespace RensaVio.Tests
                 SelectMesaj(f, 2);
                 Click(f, "b_StergereMesaj");
                 Filter(f, 1);
-                Assert.Equal(new[] { 1, 3, 6 }, NrDosare(f));
+                Assert.Equal(new[] { 1, 3, 6, 102, 103, 201, 202 }, NrDosare(f));
                 Select(f, 3);
                 Assert.Equal(2, Mesaje(f).Count);
             });
