@@ -97,51 +97,8 @@ namespace RensaVio.Models
     /// One printed line: the Notificare header columns followed by the fields of one GeneralLedger line;
     /// one row of DS_Notificari.NotificarePrint.
     /// </summary>
-    public class NotificarePrintModel
+    public class NotificarePrintModel : NotificareModel
     {
-        public Guid IdNotificare { get; set; }
-        public Guid IdDosar { get; set; }
-        public Guid IdRemoteUser { get; set; }
-        public int BatchNo { get; set; }
-        public DateTime DataMiscarii { get; set; }
-        public string TipMiscare { get; set; }
-        public bool Iesire { get; set; }
-        public bool TransferIntern { get; set; }
-        public string MBAFrom { get; set; }
-        public string MBATo { get; set; }
-        public string DocTransport { get; set; }
-        public string PVPredarePrimire { get; set; }
-        public string Autorizatie { get; set; }
-        public string Explicatie { get; set; }
-        public string S_BatchLocationCode { get; set; }
-        public string S_Nume { get; set; }
-        public string S_Responsabil { get; set; }
-        public DateTime S_Data { get; set; }
-        public string S_Judet { get; set; }
-        public string S_Localitate { get; set; }
-        public string S_Comuna { get; set; }
-        public string S_Sat { get; set; }
-        public string S_Adresa { get; set; }
-        public string S_Telefon { get; set; }
-        public string S_Fax { get; set; }
-        public string S_email { get; set; }
-        public string S_Tara { get; set; }
-        public bool S_Extern { get; set; }
-        public string R_BatchLocationCode { get; set; }
-        public string R_Nume { get; set; }
-        public string R_Responsabil { get; set; }
-        public DateTime R_Data { get; set; }
-        public string R_Judet { get; set; }
-        public string R_Localitate { get; set; }
-        public string R_Comuna { get; set; }
-        public string R_Sat { get; set; }
-        public string R_Adresa { get; set; }
-        public string R_Telefon { get; set; }
-        public string R_Fax { get; set; }
-        public string R_email { get; set; }
-        public string R_Tara { get; set; }
-        public bool R_Extern { get; set; }
-        public bool Validat { get; set; }
         public decimal LineNumber { get; set; }
         public string Batch { get; set; }
         public string InstalatieDenumire { get; set; }
