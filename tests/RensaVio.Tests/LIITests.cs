@@ -40,8 +40,6 @@ namespace RensaVio.Tests
         /// <summary>Signs in and runs the job in Inventare → Consultare Lista Inventare.</summary>
         static void InList(Dialogs dialogs, Action<LII_Form> job)
         {
-            // As on the program's UI thread, so that awaits resume there, after the handler that awaited.
-            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             using (var main = SignInTests.Start())
             {
                 SignInTests.SignIn(main, dialogs);

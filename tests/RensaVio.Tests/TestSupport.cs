@@ -69,6 +69,8 @@ namespace RensaVio.Tests
                 }
             }
 
+            // As on the program's UI thread, so that awaits resume there, after the handler that awaited.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             WRMZForm.RefreshTokenTimer?.Dispose();
             WRMZForm.RefreshTokenTimer = null;
             WRMZForm.IdRemoteUser = Guid.Empty;
