@@ -1,5 +1,5 @@
 // Stand-in for the web service that RensaVio signs in to (not available here). It keeps its data
-// in memory, seeded from seed.json beside it, answers every call the client makes by computing
+// in memory, seeded from the seed*.json files beside it, answers every call the client makes by computing
 // the answer from what it holds, issues a bearer token and a refresh token at Login and refuses
 // every other call without a valid bearer token. It also serves the update feed.
 // Start: dotnet WebService.dll --urls http://127.0.0.1:5057
