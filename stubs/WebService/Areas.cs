@@ -1,4 +1,5 @@
-// Part of the web-service stand-in (see Program.cs). Each area of the client has its calls answered in a file of its own, which implements its
+// Part of the web-service stand-in (see Program.cs).
+// Each area of the client has its calls answered in a file of its own, which implements its
 // Map method here.
 namespace WebService
 {

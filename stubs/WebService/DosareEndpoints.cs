@@ -1,4 +1,5 @@
-// Part of the web-service stand-in (see Program.cs). The Dosare area: the holder's dossiers and their messages, the documents attached to messages,
+// Part of the web-service stand-in (see Program.cs).
+// The Dosare area: the holder's dossiers and their messages, the documents attached to messages,
 // the next numbers, the monthly report (Informare lunara) and the correspondence register.
 using System.Globalization;
 using RensaVio.Models;

@@ -1,4 +1,5 @@
-// Part of the web-service stand-in (see Program.cs). The inventories (LII): headers and lines of the signed-in holder's inventories. The holder's
+// Part of the web-service stand-in (see Program.cs).
+// The inventories (LII): headers and lines of the signed-in holder's inventories. The holder's
 // lookups (zones, locations, batch list) and Dosar/AutoNr are answered in Program.cs.
 using System.Globalization;
 using RensaVio.Models;

@@ -1,4 +1,5 @@
-// Part of the web-service stand-in (see Program.cs). The calls of the notifications of material movements: headers (Notificare), their lines
+// Part of the web-service stand-in (see Program.cs).
+// The calls of the notifications of material movements: headers (Notificare), their lines
 // (GeneralLedger), the printed notification, the active address of a location and the holder's
 // partners with their addresses. A header's Validat is its dossier's; a validated notification
 // and its lines can't be changed.

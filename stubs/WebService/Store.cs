@@ -1,4 +1,5 @@
-// Part of the web-service stand-in (see Program.cs). The stand-in's data: what the seed files (seed*.json) hold, then what the client changes, kept
+// Part of the web-service stand-in (see Program.cs).
+// The stand-in's data: what the seed files (seed*.json) hold, then what the client changes, kept
 // in memory. Each area's calls are answered in its own file from these lists.
 using System.Reflection;
 using System.Text.Json;
