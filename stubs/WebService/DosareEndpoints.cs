@@ -1,17 +1,12 @@
 // Part of the web-service stand-in (see Program.cs).
 // The Dosare area: the holder's dossiers and their messages, the documents attached to messages,
 // the next numbers, the monthly report (Informare lunara) and the correspondence register.
-using System.Globalization;
 using RensaVio.Models;
 
 namespace WebService
 {
     public static partial class Areas
     {
-        static IResult Refuz(int status, string text) => Results.Text(text, "text/plain; charset=utf-8", null, status);
-
-        static DateTime Zi(string text) => DateTime.ParseExact(text, "yyyy.MM.dd", CultureInfo.InvariantCulture);
-
         /// <summary>"0", "1" or "null" (no filter) against a flag.</summary>
         static bool Potrivit(string filter, bool value) => filter == "null" || (filter == "1") == value;
 

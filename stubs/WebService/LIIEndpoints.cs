@@ -1,7 +1,6 @@
 // Part of the web-service stand-in (see Program.cs).
 // The inventories (LII): headers and lines of the signed-in holder's inventories. The holder's
 // lookups (zones, locations, batch list) and Dosar/AutoNr are answered in Program.cs.
-using System.Globalization;
 using RensaVio.Models;
 
 namespace WebService
@@ -28,14 +27,10 @@ namespace WebService
                 : header.Validat ? Refuz(409, "Inventarul este validat si nu poate fi modificat")
                 : null;
 
-            IResult Refuz(int status, string text) => Results.Text(text, "text/plain", statusCode: status);
-
-            DateTime Day(string text) => DateTime.ParseExact(text, "yyyy.MM.dd", CultureInfo.InvariantCulture);
-
             app.MapGet("/LII/Header/{idRemoteUser}/{batchNo}/{dataInitiala}/{dataFinala}/{idDosar}",
                 (HttpContext context, string dataInitiala, string dataFinala, Guid idDosar) =>
                 {
-                    DateTime from = Day(dataInitiala), to = Day(dataFinala);
+                    DateTime from = Zi(dataInitiala), to = Zi(dataFinala);
                     return store.LIIHeaders
                         .Where(h => h.IdRemoteUser == context.CurrentUser().IdRemoteUser && h.Data.Date >= from && h.Data.Date <= to
                                     && (idDosar == Guid.Empty || h.IdDosar == idDosar))

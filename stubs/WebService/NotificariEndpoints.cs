@@ -3,7 +3,6 @@
 // (GeneralLedger), the printed notification, the active address of a location and the holder's
 // partners with their addresses. A header's Validat is its dossier's; a validated notification
 // and its lines can't be changed.
-using System.Globalization;
 using RensaVio.Models;
 
 namespace WebService
@@ -17,8 +16,6 @@ namespace WebService
             bool Validat(NotificareModel n) => store.Dosare.FirstOrDefault(d => d.IdDosar == n.IdDosar)?.Validat ?? false;
             NotificareModel WithValidat(NotificareModel n) { n.Validat = Validat(n); return n; }
             // Refusals are plain text, as the client shows the body as it is.
-            IResult Refuz(int status, string text) => Results.Text(text, "text/plain; charset=utf-8", null, status);
-            DateTime Day(string text) => DateTime.ParseExact(text, "yyyy.MM.dd", CultureInfo.InvariantCulture);
             IResult Blocked(NotificareModel n) => n == null ? Refuz(404, "Notificarea nu exista")
                 : Validat(n) ? Refuz(400, "Notificarea este validata si nu mai poate fi modificata") : null;
 
@@ -27,7 +24,7 @@ namespace WebService
                 (HttpContext context, Guid idRemoteUser, string dataInitiala, string dataFinala, Guid idDosar) =>
                 store.Notificari.Where(n => n.IdRemoteUser == context.CurrentUser().IdRemoteUser && n.IdRemoteUser == idRemoteUser)
                     .Where(n => idDosar != Guid.Empty ? n.IdDosar == idDosar
-                        : n.DataMiscarii.Date >= Day(dataInitiala) && n.DataMiscarii.Date <= Day(dataFinala))
+                        : n.DataMiscarii.Date >= Zi(dataInitiala) && n.DataMiscarii.Date <= Zi(dataFinala))
                     .OrderBy(n => n.DataMiscarii).Select(WithValidat).ToList());
 
             app.MapGet("/Notificari/Notificare/GetAdresaActivaByLocation/{code}", (HttpContext context, string code) =>
@@ -87,7 +84,7 @@ namespace WebService
                 (HttpContext context, Guid id, string dataInitiala, string dataFinala) =>
                 Header(context, id) == null ? Refuz(404, "Notificarea nu exista")
                 : Results.Json(store.GeneralLedger.Where(l => l.IdNotificare == id
-                        && l.AccountingDate.Date >= Day(dataInitiala) && l.AccountingDate.Date <= Day(dataFinala))
+                        && l.AccountingDate.Date >= Zi(dataInitiala) && l.AccountingDate.Date <= Zi(dataFinala))
                     .OrderBy(l => l.LineNumber).ToList()));
 
             // One line, or an internal transfer's line and its mirror.
