@@ -244,6 +244,10 @@ namespace RensaVio.Tests
             string saved = Path.Combine(folder, "primit");
             Directory.CreateDirectory(saved);
 
+            // Mono's file dialog opens in the folder it last used, kept in ~/.mono/mwf_config, and
+            // hangs when that folder no longer exists: it opens here instead.
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue")
+                .Invoke(null, new object[] { "FileDialog", "LastFolder", folder });
             var messages = Lista((f, dialogs) =>
             {
                 // The file and folder pickers are CommonDialog forms under Mono: choose and confirm.
