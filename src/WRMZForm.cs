@@ -167,6 +167,11 @@ namespace RensaVio
                 {
                     lbl_StareConexiune.Text = "Conexiune Inactiva, Utilizator neautentificat";
                     Program.Autentificat = false;
+                    // Clears the session, as a refused login does, so the menu handlers reject it.
+                    IdRemoteUser = Guid.Empty;
+                    BatchNo = 0;
+                    Holder = string.Empty;
+                    BatchPrefix = string.Empty;
                 }
             }
 

@@ -195,8 +195,9 @@ namespace RensaVio.Dosare
             this.BindBatchValues();
 
             // If the id is not in OperatieLista, the selection falls back to whatever the binding
-            // picked.
+            // picked, and idOperatie keeps the saved value, so a new Dosar waits for a choice.
             this.d_Operatie.SelectedValue = idOper;
+            this.idOperatie = idOper;
             this.d_DataDeschidere.Value = this.dataDeschidere.Date;
             this.d_DataInchidere.Value = this.dataInchidere.Date;
 

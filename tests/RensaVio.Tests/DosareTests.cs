@@ -138,12 +138,15 @@ namespace RensaVio.Tests
             {
                 Filter(f, 0);
                 int next = NrDosare(f).Max() + 1;
+                bool confirmBeforeChoice = true;
                 dialogs.On<DosarDetaliu>(d =>
                 {
+                    confirmBeforeChoice = Ui.Get<Button>(d, "b_Confirmare").Enabled;
                     Ui.Get<ComboBox>(d, "d_Operatie").SelectedValue = InformareLunara;
                     Ui.Click(d, "b_Confirmare");
                 });
                 Click(f, "b_AdaugareDosar");
+                Assert.False(confirmBeforeChoice);
                 Filter(f, 0);
                 var added = Select(f, next);
                 Assert.Equal($"{DateTime.Today.Year}.012.{next:000}", added["RefGN"]);

@@ -139,6 +139,13 @@ namespace RensaVio.Tests
                     Assert.Equal(new[] { "True", "False", "False" }, Column(Grid(f), "Validat"));
                     Assert.Equal(new[] { "True", "True", "True" }, Column(Grid(f), "HasRecords"));
 
+                    // Typed bounds are read as the form writes them, dd.MM.yyyy.
+                    Ui.Type(f, "d_DataInitiala", "15.06.2026");
+                    Ui.Type(f, "d_DataFinala", "15.11.2026");
+                    Ui.Get<Control>(f, "d_DataInitiala").Focus();
+                    Refresh(f);
+                    Assert.Equal(new[] { new DateTime(2026, 6, 30) }, Enumerable.Range(0, Grid(f).RowCount).Select(i => (DateTime)((DataRowView)Grid(f).Rows[i].DataBoundItem)["Data"]));
+
                     // Opened as DosarMainForm.AccesInventar opens it for an Inventar dossier.
                     Modal<LII_Form>(dialogs, () =>
                     {
@@ -166,15 +173,18 @@ namespace RensaVio.Tests
             {
                 InList(dialogs, f =>
                 {
-                    // The current month holds no inventory yet: a new one dated today is listed in it.
-                    Modal<LII_HeaderForm>(dialogs, () => Ui.Click(f, "b_Adaugare"), h =>
-                    {
-                        Ui.Get<Control>(h, "d_Data").Focus();
-                        Ui.Type(h, "d_Responsabil", "Ana Pop");
-                        Ui.Click(h, "b_Confirmare");
-                        Ui.Until(() => !h.Visible);
-                    });
-                    Assert.Equal(1, Grid(f).RowCount);
+                    // The current month holds no inventory yet: the new ones dated today are listed in it.
+                    foreach (var responsabil in new[] { "Ion Pop", "Ana Pop" })
+                        Modal<LII_HeaderForm>(dialogs, () => Ui.Click(f, "b_Adaugare"), h =>
+                        {
+                            Ui.Get<Control>(h, "d_Data").Focus();
+                            Ui.Type(h, "d_Responsabil", responsabil);
+                            Ui.Click(h, "b_Confirmare");
+                            Ui.Until(() => !h.Visible);
+                        });
+                    // The second is stored too, though the first was current when it was added.
+                    Assert.Equal(2, Data(f).LII_Header.Rows.Count);
+                    Select(Grid(f), 1);
                     Modal<LII_HeaderForm>(dialogs, () => Ui.Click(f, "b_Modificare"), h =>
                     {
                         Ui.Type(h, "d_Responsabil", "Ana Popa");
@@ -184,12 +194,15 @@ namespace RensaVio.Tests
                     });
                     Refresh(f, false);
                     Refresh(f);
-                    Assert.Equal("Ana Popa", Cell(Grid(f), 0, "Responsabil"));
-                    Assert.Equal(DateTime.Today, (DateTime)((DataRowView)Grid(f).Rows[0].DataBoundItem)["Data"]);
-                    Assert.Equal("True", Cell(Grid(f), 0, "PIT"));
+                    int row = Column(Grid(f), "Responsabil").IndexOf("Ana Popa");
+                    Assert.Equal(DateTime.Today, (DateTime)((DataRowView)Grid(f).Rows[row].DataBoundItem)["Data"]);
+                    Assert.Equal("True", Cell(Grid(f), row, "PIT"));
 
-                    Ui.Click(f, "b_Stergere");
-                    Ui.Until(() => Grid(f).RowCount == 0);
+                    foreach (int left in new[] { 1, 0 })
+                    {
+                        Ui.Click(f, "b_Stergere");
+                        Ui.Until(() => Grid(f).RowCount == left);
+                    }
                     Assert.False(Ui.Get<ToolStripItem>(f, "b_Modificare").Enabled);
                     Assert.False(Ui.Get<ToolStripItem>(f, "b_Stergere").Enabled);
                     Assert.False(Ui.Get<Button>(f, "b_Mesaje").Enabled);

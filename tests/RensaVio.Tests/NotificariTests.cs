@@ -387,6 +387,7 @@ namespace RensaVio.Tests
                         Record(dialogs, errors, "RO-NAT-010", "itemsTextBox", "3", "elementWeightTextBox", "2.500");
                         Ui.Click(g, "b_Adaugare");
                         Ui.Until(() => GL(g).Rows.Count == 2 && !g.UseWaitCursor);
+                        Assert.Equal(2, Ui.Get<DataGridView>(g, "dGV_GeneralLedger").RowCount);
                         var added = Lines(Export)[1];
                         Assert.Equal(new object[] { "RO-NAT-010", "Azotat de uranil", "N", "RO-LAB1", "EXTR", 2m, 3m, 2.5m, true, new DateTime(2026, 10, 6) },
                             new object[] { added.Batch, added.InstalatieDenumire, added.ElementCategory, added.BatchLocationCode, added.MBATo, added.LineNumber, added.Items, added.ElementWeight, added.Iesire, added.AccountingDate });
@@ -406,6 +407,7 @@ namespace RensaVio.Tests
                         Record(dialogs, errors, "RO-TH-020", "itemsTextBox", "1", "elementWeightTextBox", "0.750");
                         Ui.Click(g, "b_Adaugare");
                         Ui.Until(() => GL(g).Rows.Count == 4 && !g.UseWaitCursor);
+                        Assert.Equal(4, Ui.Get<DataGridView>(g, "dGV_GeneralLedger").RowCount);
                     });
                     Assert.Equal(new[] { "1 RO-DU-001 RO-LAB1 True", "2 RO-DU-001 RO-DEP2 False", "3 RO-TH-020 RO-LAB1 True", "4 RO-TH-020 RO-DEP2 False" },
                         Lines(Transfer).Select(l => $"{l.LineNumber:0} {l.Batch} {l.BatchLocationCode} {l.Iesire}"));

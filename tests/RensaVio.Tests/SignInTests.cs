@@ -81,6 +81,25 @@ namespace RensaVio.Tests
         }
 
         [Fact]
+        public void ACancelledSignIn_EndsTheSessionAndLeavesTheMenusClosed()
+        {
+            using (new StandIn())
+            using (var dialogs = new Dialogs())
+            using (var main = Start())
+            {
+                SignIn(main, dialogs);
+                dialogs.On<LoginForm>(f => Ui.Click(f, "b_Anulare"));
+                Ui.Click(main, "b_Autorizare");
+                Ui.Until(() => !WRMZForm.RefreshTokenTimer.Enabled);
+
+                Assert.Equal("Conexiune Inactiva, Utilizator neautentificat", Ui.Get<ToolStripStatusLabel>(main, "lbl_StareConexiune").Text);
+                dialogs.On<Dosare.DosarMainForm>(d => d.Close());
+                Ui.Click(main, "b_ListaDosare");
+                Assert.StartsWith("User neautentificat !", Assert.Single(dialogs.Messages));
+            }
+        }
+
+        [Fact]
         public void SigningInAgain_StopsTheEarlierRefreshTimer()
         {
             using (new StandIn())

@@ -332,9 +332,9 @@ namespace RensaVio.Dosare.LII
                 return;
             }
 
-            // Parsing uses the current culture; on failure the box is cleared and the lower bound
-            // dropped rather than keeping a stale value.
-            if (DateTime.TryParse(d_DataInitiala.Text.Trim(), out f_DataInitiala) == false)
+            // Parsing uses the dd.MM.yyyy format FilterInit writes; on failure the box is cleared
+            // and the lower bound dropped rather than keeping a stale value.
+            if (DateTime.TryParseExact(d_DataInitiala.Text.Trim(), "dd.MM.yyyy", null, System.Globalization.DateTimeStyles.None, out f_DataInitiala) == false)
             {
                 f_DataInitiala = DateTimePicker.MinimumDateTime;
                 d_DataInitiala.Text = String.Empty;
@@ -351,7 +351,7 @@ namespace RensaVio.Dosare.LII
                 return;
             }
 
-            if (DateTime.TryParse(d_DataFinala.Text.Trim(), out f_DataFinala) == false)
+            if (DateTime.TryParseExact(d_DataFinala.Text.Trim(), "dd.MM.yyyy", null, System.Globalization.DateTimeStyles.None, out f_DataFinala) == false)
             {
                 f_DataFinala = DateTimePicker.MaximumDateTime.Date;
                 d_DataFinala.Text = String.Empty;
@@ -412,6 +412,8 @@ namespace RensaVio.Dosare.LII
             // AddNew puts the row into an edit state on the binding source; it becomes a real
             // table row only on EndEdit below.
             DataRowView dataRowView = (DataRowView)this.bS_LII_Header.AddNew();
+            // Under Mono AddNew leaves Current where it was; EndEdit below commits Current.
+            this.bS_LII_Header.Position = this.bS_LII_Header.IndexOf(dataRowView);
             dataRowView["IdLII_Header"]   = (object)Guid.NewGuid();
             dataRowView["IdRemoteUser"]   = (object)this.idRemoteUser;
             dataRowView["IdDosar"]        = (object)Guid.NewGuid();

@@ -447,6 +447,8 @@ namespace RensaVio.Dosare.Notificari
 					// The edit is committed to the table before posting, because
 					// GeneralLedgerModelWrite reads the DataRow and not the view.
 					dRV.EndEdit();
+					// Mono's grid adds the committed new row a second time, blank; a reset drops it.
+					bS_GeneralLedger.ResetBindings(false);
 					DataRow dR = dRV.Row;
 
 					try
@@ -583,6 +585,8 @@ namespace RensaVio.Dosare.Notificari
 					dRV_Mirror = (DataRowView)bS_GeneralLedger.AddNew();
 					MirrorDataRowTransfer(dRV, dRV_Mirror);
 					dRV_Mirror.EndEdit();
+					// Mono's grid adds the committed new rows a second time, blank; a reset drops them.
+					bS_GeneralLedger.ResetBindings(false);
 
 					DataRow dR = dRV.Row;
 					DataRow dR_Mirror = dRV_Mirror.Row;
