@@ -1,14 +1,19 @@
 // Stand-in for Microsoft.Reporting.WinForms (the ReportViewer control), which is not served here.
-// It renders no report layout: RefreshReport shows, as plain text, the report's name, its
-// parameters and the rows of each data source it was given.
+// It renders no report layout: RefreshReport opens the embedded .rdlc as the real control does
+// and shows, as plain text, the report's name, its parameters and, for each data source, the
+// rows with the fields its DataSet in the layout declares; or an error when the layout is
+// missing, a parameter set is not declared in it, or a data source is not one of its DataSets.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Forms;
+using System.Xml.Linq;
 
 namespace Microsoft.Reporting.WinForms
 {
@@ -32,6 +37,24 @@ namespace Microsoft.Reporting.WinForms
         {
             var text = new StringBuilder();
             text.AppendLine("Raport: " + LocalReport.ReportEmbeddedResource);
+            XElement layout = LocalReport.OpenLayout();
+            var elements = layout?.Descendants().ToList();
+            // Each DataSet of the layout by name, with the DataField of each of its fields by the field's name.
+            var dataSets = elements?.Where(e => e.Name.LocalName == "DataSet").ToDictionary(
+                d => (string)d.Attribute("Name"),
+                d => d.Descendants().Where(e => e.Name.LocalName == "Field").Select(f =>
+                    new KeyValuePair<string, string>((string)f.Attribute("Name"), (string)f.Elements().FirstOrDefault(e => e.Name.LocalName == "DataField"))).ToList());
+            var declared = elements?.Where(e => e.Name.LocalName == "ReportParameter").Select(e => (string)e.Attribute("Name")).ToList();
+            string error = layout == null ? "definitia raportului nu se afla in resursele programului"
+                : LocalReport.Parameters.Where(p => !declared.Contains(p.Name)).Select(p => "parametrul " + p.Name + " nu este declarat in raport").FirstOrDefault()
+                ?? LocalReport.DataSources.Where(d => !dataSets.ContainsKey(d.Name)).Select(d => "sursa de date " + d.Name + " nu este un DataSet al raportului").FirstOrDefault();
+            if (error != null)
+            {
+                text.AppendLine("Eroare: " + error);
+                output.Text = text.ToString();
+                return;
+            }
+
             foreach (var parameter in LocalReport.Parameters)
                 text.AppendLine(parameter.Name + " = " + string.Join(", ", parameter.Values));
             foreach (var source in LocalReport.DataSources)
@@ -41,10 +64,12 @@ namespace Microsoft.Reporting.WinForms
                 var list = source.Value as IList ?? (source.Value as IListSource)?.GetList();
                 if (list == null)
                     continue;
-                var columns = ListBindingHelper.GetListItemProperties(source.Value).Cast<PropertyDescriptor>().ToList();
-                text.AppendLine(string.Join("\t", columns.Select(c => c.Name)));
+                var properties = ListBindingHelper.GetListItemProperties(source.Value);
+                var fields = dataSets[source.Name];
+                text.AppendLine(string.Join("\t", fields.Select(f => f.Key)));
+                // A field whose DataField the rows do not have shows #Error, as in the real control.
                 foreach (var item in list)
-                    text.AppendLine(string.Join("\t", columns.Select(c => Convert.ToString(c.GetValue(item)))));
+                    text.AppendLine(string.Join("\t", fields.Select(f => properties.Find(f.Value, false) is PropertyDescriptor p ? Convert.ToString(p.GetValue(item)) : "#Error")));
             }
             output.Text = text.ToString();
         }
@@ -52,7 +77,26 @@ namespace Microsoft.Reporting.WinForms
 
     public class LocalReport
     {
-        public string ReportEmbeddedResource { get; set; }
+        private string reportEmbeddedResource;
+
+        private Assembly resourceAssembly;
+
+        /// <summary>
+        /// Read from the assembly that names it. Another layout starts with no parameter values,
+        /// as in the real control.
+        /// </summary>
+        public string ReportEmbeddedResource
+        {
+            get => reportEmbeddedResource;
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                if (value != reportEmbeddedResource)
+                    Parameters.Clear();
+                reportEmbeddedResource = value;
+                resourceAssembly = Assembly.GetCallingAssembly();
+            }
+        }
 
         public ReportDataSourceCollection DataSources { get; } = new ReportDataSourceCollection();
 
@@ -63,6 +107,13 @@ namespace Microsoft.Reporting.WinForms
         {
             Parameters.RemoveAll(p => p.Name == parameter.Name);
             Parameters.Add(parameter);
+        }
+
+        /// <summary>The report definition, or null when the assembly embeds no layout of that name.</summary>
+        internal XElement OpenLayout()
+        {
+            using (var stream = reportEmbeddedResource == null ? null : resourceAssembly.GetManifestResourceStream(reportEmbeddedResource))
+                return stream == null ? null : XDocument.Load(stream).Root;
         }
     }
 

@@ -318,8 +318,11 @@ namespace RensaVio.Tests
                 dialogs.On<InformareLunaraForm>(r =>
                 {
                     var viewer = Ui.Get<ReportViewer>(r, "rV_InformarePrint");
-                    foreach (var (month, instalatii) in new[] { (9, false), (10, true), (8, false) })
+                    // An empty month first, then full ones, in both models.
+                    foreach (var (month, instalatii, word) in new[] { (8, false, false), (9, false, false), (10, true, true), (8, false, true) })
                     {
+                        Ui.Get<RadioButton>(r, "rB_ModelWord").Checked = word;
+                        Ui.Get<RadioButton>(r, "rB_ModelCNCAN").Checked = !word;
                         Ui.Get<DateTimePicker>(r, "f_DataInitiala").Value = new DateTime(2026, month, 1);
                         Ui.Get<DateTimePicker>(r, "f_DataFinala").Value = new DateTime(2026, month, 1).AddMonths(1).AddDays(-1);
                         Ui.Get<RadioButton>(r, "rB_Instalatii").Checked = instalatii;
@@ -335,19 +338,22 @@ namespace RensaVio.Tests
             });
 
             Assert.StartsWith("Aceasta functie este valabila doar", messages.Single());
-            Assert.Contains("InformareLunaraX.rdlc", reports[0]);
-            Assert.Contains("ParRefGN = 2026.012.002 din 02.11.2026", reports[0]);
-            Assert.Contains("ParTipMN = COMPUSI CHIMICI", reports[0]);
-            Assert.Contains("Institutul de Fizica Atomica", reports[0]);
-            Assert.Contains("RO-NAT-010", reports[0]);
-            Assert.DoesNotContain("RO-DU-002", reports[0]);
-            Assert.Contains("ParTipMN = INSTALATII", reports[1]);
-            Assert.Contains("Colimator uraniu saracit", reports[1]);
-            Assert.Contains("Nuclear Fuel GmbH", reports[1]);
-            Assert.DoesNotContain("RO-NAT-010", reports[1]);
-            Assert.DoesNotContain("RO-DU-001", reports[1]);
-            Assert.Contains("InformareLunaraNoRecords.rdlc", reports[2]);
-            Assert.Contains("ParHolder = SC Exemplu Nuclear SRL", reports[2]);
+            Assert.StartsWith("Raport: RensaVio.Dosare.InformareLunara.InformareLunaraNoRecords.rdlc", reports[0]);
+            Assert.Contains("ParHolder = SC Exemplu Nuclear SRL", reports[0]);
+            Assert.StartsWith("Raport: RensaVio.Dosare.InformareLunara.InformareLunaraX.rdlc", reports[1]);
+            Assert.Contains("ParRefGN = 2026.012.002 din 02.11.2026", reports[1]);
+            Assert.Contains("ParTipMN = COMPUSI CHIMICI", reports[1]);
+            Assert.Contains("Institutul de Fizica Atomica", reports[1]);
+            Assert.Contains("RO-NAT-010", reports[1]);
+            Assert.DoesNotContain("RO-DU-002", reports[1]);
+            Assert.StartsWith("Raport: RensaVio.Dosare.InformareLunara.Word_InformareLunaraX.rdlc", reports[2]);
+            Assert.Contains("ParTipMN = INSTALATII", reports[2]);
+            Assert.Contains("Colimator uraniu saracit", reports[2]);
+            Assert.Contains("Nuclear Fuel GmbH", reports[2]);
+            Assert.DoesNotContain("RO-NAT-010", reports[2]);
+            Assert.DoesNotContain("RO-DU-001", reports[2]);
+            Assert.StartsWith("Raport: RensaVio.Dosare.InformareLunara.Word_InformareLunaraNoRecords.rdlc", reports[3]);
+            Assert.Contains("ParHolder = SC Exemplu Nuclear SRL", reports[3]);
         }
 
         [Fact]

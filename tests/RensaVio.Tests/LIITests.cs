@@ -377,7 +377,7 @@ namespace RensaVio.Tests
                 });
                 Assert.Equal(new[] { "Raport: RensaVio.Dosare.LII.PrintLII.rdlc", "Data = 30.11.2026", "Holder = SC Exemplu Nuclear SRL", "PIL = false",
                     "Responsabil = Maria Ionescu", "Locatii = RO-LAB1, RO-DEP2", "", "Sursa de date: bS_LII_Date" }, report.Split('\n').Take(8).Select(l => l.TrimEnd('\r')));
-                Assert.Equal(new[] { "RO-DU-001", "RO-NAT-010", "RO-TH-020" }, report.Split('\n').Skip(9).Where(l => l.Length > 1).Select(l => l.Split('\t')[5]));
+                Assert.Equal(new[] { "RO-DU-001", "RO-NAT-010", "RO-TH-020" }, report.Split('\n').Skip(9).Where(l => l.Length > 1).Select(l => l.Split('\t')[3]));
             }
         }
 

@@ -456,7 +456,7 @@ namespace RensaVio.Tests
         }
 
         [Fact]
-        public void Print_CNCANAndWordFormatsOfAnExitAndTheEntryLayout()
+        public void Print_CNCANAndWordFormatsOfAnExitAndAnEntry()
         {
             using (new StandIn())
             using (var dialogs = new Dialogs())
@@ -477,16 +477,21 @@ namespace RensaVio.Tests
                         Ui.Click(g, "b_TiparireFormatCNCAN");
                         Ui.Click(g, "b_TiparireAntetWord");
                     });
-                    WithLines(f, dialogs, errors, Import, g => Ui.Click(g, "b_TiparireFormatCNCAN"));
+                    WithLines(f, dialogs, errors, Import, g =>
+                    {
+                        Ui.Click(g, "b_TiparireFormatCNCAN");
+                        Ui.Click(g, "b_TiparireAntetWord");
+                    });
                 });
                 Assert.Empty(errors);
-                Assert.Equal(new[] { "PrintNotificare", "Word_PrintNotificare", "PrintNotificareIntrare" },
+                Assert.Equal(new[] { "PrintNotificare", "Word_PrintNotificare", "PrintNotificareIntrare", "Word_PrintNotificareIntrare" },
                     reports.Select(r => r.Split('\n')[0].Replace("Raport: RensaVio.Dosare.Notificari.", "").Replace(".rdlc", "").Trim()));
                 // One row: the header's fields joined to its line's.
                 var rows = reports[0].Split('\n').Where(l => l.Trim().Length > 0).ToList();
                 Assert.Equal(4, rows.Count);
                 Assert.All(new[] { "EXPORT", "Nuclear Fuel GmbH", "Str. Atomistilor nr. 1", "CMR 4411", "RO-DU-002", "Colimator uraniu saracit" }, v => Assert.Contains(v, rows[3]));
                 Assert.Contains("RO-NAT-010", reports[2]);
+                Assert.Contains("RO-NAT-010", reports[3]);
             }
         }
     }
