@@ -444,12 +444,16 @@ namespace RensaVio.Tests
                     {
                         Record(dialogs, errors, "RO-DU-001", "itemsTextBox", "1");
                         Ui.Click(g, "b_Adaugare");
-                        Ui.Until(() => dialogs.Messages.Count == 3 && !g.UseWaitCursor);
+                        Ui.Until(() => dialogs.Messages.Count == 3 && Application.OpenForms.Count == 3);
+                        Ui.Pump();
+                        // The refused line leaves the grid, and with no rows there is nothing to print.
+                        state.Add(Ui.Get<DataGridView>(g, "dGV_GeneralLedger").RowCount == 0 && GL(g).Rows.Count == 0);
+                        state.Add(Ui.Get<ToolStripItem>(g, "b_Tiparire").Enabled);
                     });
                     Assert.Empty(Lines(Miscare));
                 });
                 Assert.Empty(errors);
-                Assert.Equal(new[] { false, true, false, false, true }, state);
+                Assert.Equal(new[] { false, true, false, false, true, true, false }, state);
                 Assert.Equal(new[] { "Nu exista inregistrari pentru Notificarea aceasta...", "Confirmati alegerea facuta?",
                     "Eroare! StatusCode: BadRequest Reason: Notificarea este validata si nu mai poate fi modificata" }, dialogs.Messages);
             }

@@ -470,7 +470,7 @@ namespace RensaVio.Dosare.Notificari
 						else
 						{
 							UseWaitCursor = false;
-							dRV.CancelEdit();
+							dR.RejectChanges();
 							RetValue = false;
 							string responseContent = await res.Content.ReadAsStringAsync();
 							MessageBox.Show("Eroare! StatusCode: " + res.StatusCode + " Reason: " + responseContent);
@@ -479,7 +479,7 @@ namespace RensaVio.Dosare.Notificari
 					catch (Exception ex)
 					{
 						UseWaitCursor = false;
-						dRV.CancelEdit();
+						dR.RejectChanges();
 						MessageBox.Show("Eroare actualizare date :\n\n" + ex.Message.Trim());
 						RetValue = false;
 					}
@@ -610,8 +610,8 @@ namespace RensaVio.Dosare.Notificari
 						else
 						{
 							UseWaitCursor = false;
-							dRV_Mirror.CancelEdit();
-							dRV.CancelEdit();
+							dR_Mirror.RejectChanges();
+							dR.RejectChanges();
 							RetValue = false;
 							string responseContent = await res.Content.ReadAsStringAsync();
 							MessageBox.Show("Eroare! StatusCode: " + res.StatusCode + " Reason: " + responseContent);
@@ -621,8 +621,8 @@ namespace RensaVio.Dosare.Notificari
 					{
 						UseWaitCursor = false;
 
-						dRV_Mirror.CancelEdit();
-						dRV.CancelEdit();
+						dR_Mirror.RejectChanges();
+						dR.RejectChanges();
 						MessageBox.Show("Eroare actualizare date :\n\n" + ex.Message.Trim());
 						RetValue = false;
 					}
