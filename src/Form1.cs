@@ -41,10 +41,15 @@ namespace RensaVio
             // Relative URI, so WSHttpClient must already have a BaseAddress set before sign-in.
             var response = await Program.WSHttpClient.PostAsync("Token", content);
             MessageBox.Show(response.ToString());
-            MessageBox.Show(response.Headers.GetValues("Authorization").First().ToString());
-            // The token is read from the Authorization response header, not the body; if the
-            // header is absent GetValues throws and the default header stays unchanged.
-            Program.WSHttpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", response.Headers.GetValues("Authorization").First().ToString());
+            // The token is read from the Authorization response header, not the body; a refused
+            // login, or an answer without the header, leaves the default header unchanged.
+            if (!response.Headers.TryGetValues("Authorization", out var authorization))
+            {
+                MessageBox.Show("Eroare! StatusCode: " + response.StatusCode + " Reason: " + response.ReasonPhrase);
+                return;
+            }
+            MessageBox.Show(authorization.First().ToString());
+            Program.WSHttpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", authorization.First().ToString());
         }
         private async void b_Auth_Click(object sender, EventArgs e)
         {
@@ -64,9 +69,12 @@ namespace RensaVio
 
         private async Task GetFullTable()
         {
-            // The status code is not checked here; an error body reaches the deserializer and
-            // fails there.
             HttpResponseMessage resGeting = await Program.WSHttpClient.GetAsync("Table/" + d_TableName.Text.Trim());
+            if (!resGeting.IsSuccessStatusCode)
+            {
+                MessageBox.Show("Eroare! StatusCode: " + resGeting.StatusCode + " Reason: " + resGeting.ReasonPhrase);
+                return;
+            }
 
             MessageBox.Show("Transfer Done");
             // Merge with preserveChanges true keeps local edits on rows whose keys match; columns
@@ -85,11 +93,11 @@ namespace RensaVio
             {
                 DTOModel rezultDto = JsonConvert.DeserializeObject<DTOModel>(await resGeting.Content.ReadAsStringAsync());
 
-                // This local DataSet shadows the form's dSL field, so the parsed data is never
-                // bound to a grid.
-                DataSet dSL = new DataSet();
+                // Read into the form's dSL, which the upper grid shows.
                 StringReader stringReader = new StringReader(rezultDto.DSData);
                 dSL.ReadXml(stringReader, XmlReadMode.InferSchema);
+                dGV_General.DataSource = dSL;
+                dGV_General.DataMember = "BatchList";
             }
             else
             {
@@ -99,9 +107,7 @@ namespace RensaVio
 
         private async Task InsertDS()
         {
-            // A fresh, empty DataSet here, so DSData carries only an empty dataset element.
-            DataSet dSL = new DataSet();
-
+            // DSData carries the form's dSL.
             var requestMessage = new DTOModel
             {
                 Target = "UpdateDS",
@@ -111,9 +117,8 @@ namespace RensaVio
 
             var serializeObject = JsonConvert.SerializeObject(requestMessage);
 
-            // The body is already a JSON string and the formatter serializes it again, so the
-            // server receives a JSON string literal wrapping the JSON text.
-            var responses = await Program.WSHttpClient.PostAsync<string>("Table/", serializeObject, new JsonMediaTypeFormatter());
+            // The body is sent as the JSON text itself, not serialized again into a string literal.
+            var responses = await Program.WSHttpClient.PostAsync("Table/", new StringContent(serializeObject, Encoding.UTF8, "application/json"));
             if (!responses.IsSuccessStatusCode)
             {
                 MessageBox.Show("Eroare! StatusCode: " + responses.StatusCode + " Reason: " + responses.ReasonPhrase);
@@ -125,8 +130,6 @@ namespace RensaVio
         {
             int id = 2;
 
-            DataSet dSL = new DataSet();
-
             var requestMessage = new DTOModel
             {
                 Target = "UpdateDS",
@@ -136,29 +139,35 @@ namespace RensaVio
 
             var serializeObject = JsonConvert.SerializeObject(requestMessage);
 
-            var responses = await Program.WSHttpClient.PutAsync<string>("Table/" + id, serializeObject, new JsonMediaTypeFormatter());
+            var responses = await Program.WSHttpClient.PutAsync("Table/" + id, new StringContent(serializeObject, Encoding.UTF8, "application/json"));
             if (!responses.IsSuccessStatusCode)
             {
                 MessageBox.Show("Eroare! StatusCode: " + responses.StatusCode + " Reason: " + responses.ReasonPhrase);
             }
         }
 
-        private async Task UpdateRow()
+        private async Task<Boolean> UpdateRow()
         {
             try
             {
-                // Takes the fourth row by position, so BatchList must hold at least four rows,
-                // otherwise the index throws and the catch shows the message.
-                var currentRow = dSL.BatchList.Rows[3];
+                // Takes the row selected in the upper grid; with none selected the cast or the
+                // property read throws and the catch shows the message.
+                var currentRow = ((DataRowView)dGV_General.CurrentRow.DataBoundItem).Row;
                 var requestMessage = JsonConvert.SerializeObject(DataTableToList(currentRow));
 
-                // The response is discarded; a failed status raises no exception, so the caller's
-                // "finished" message shows even then.
-                await Program.WSHttpClient.PutAsync<string>("Table/" + d_TableName.Text.Trim(), requestMessage, new JsonMediaTypeFormatter());
+                // A failed status raises no exception: it is shown here, and the caller's
+                // "finished" message is not.
+                var response = await Program.WSHttpClient.PutAsync("Table/" + d_TableName.Text.Trim(), new StringContent(requestMessage, Encoding.UTF8, "application/json"));
+                if (!response.IsSuccessStatusCode)
+                {
+                    MessageBox.Show("Eroare! StatusCode: " + response.StatusCode + " Reason: " + response.ReasonPhrase);
+                }
+                return response.IsSuccessStatusCode;
             }
             catch (Exception err)
             {
                 MessageBox.Show(err.Message);
+                return false;
             }
         }
 
@@ -188,8 +197,8 @@ namespace RensaVio
         }
         private async void b_UpdateDR_Click(object sender, EventArgs e)
         {
-            await UpdateRow();
-            MessageBox.Show("Update Row Finished");
+            if (await UpdateRow())
+                MessageBox.Show("Update Row Finished");
         }
 
 
@@ -210,10 +219,8 @@ namespace RensaVio
                 dt_To_List.ColumnList.Add(new ColumnItem { NumeColoana = dc.ColumnName, TipColoana = dc.DataType, Valoare = dRL[dc.ColumnName] });
             }
 
-            // Binding the whole object with DataMember "ColumnList" shows the column list in the
-            // lower grid as a side effect of the conversion.
-            dGV_DataTableList.DataSource = dt_To_List;
-            dGV_DataTableList.DataMember = "ColumnList";
+            // Binding the column list shows it in the lower grid as a side effect of the conversion.
+            dGV_DataTableList.DataSource = dt_To_List.ColumnList;
 
             MessageBox.Show("ColumnList");
 
@@ -268,16 +275,17 @@ namespace RensaVio
             parL.TipColoana = Type.GetType("System.Int32");
             parL.Valoare = 3;
 
-            // The same ParameterList instance is added three times and then mutated, so all three
-            // entries end with the last values (Coloana 3, today's date).
+            // A new ParameterList for each entry, so each keeps its own values.
             parList.Add(parL);
 
+            parL = new ParameterList();
             parL.NumeColoana = "Coloana 2";
             parL.TipColoana = Type.GetType("System.String");
             parL.Valoare = "string value";
 
             parList.Add(parL);
 
+            parL = new ParameterList();
             parL.NumeColoana = "Coloana 3";
             parL.TipColoana = Type.GetType("System.DateTime");
             parL.Valoare = DateTime.Today;
@@ -362,7 +370,9 @@ namespace RensaVio
                 DataSet DR = new DataSet();
                 var reader = new StringReader(restult.DSData);
                 DR.ReadXml(reader, XmlReadMode.InferSchema);
-                
+                // Shown in the upper grid; an answer with no table shows an empty grid.
+                dGV_General.DataSource = DR;
+                dGV_General.DataMember = DR.Tables.Count > 0 ? DR.Tables[0].TableName : string.Empty;
             }
             else
             {

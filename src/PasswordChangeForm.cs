@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using System.Data.SqlClient;
@@ -20,8 +21,13 @@ namespace RensaVio
 
         private async Task UpdateUsers()
         {
-            // The new password is sent as a bare JSON string; the old password is never sent.
-            var serializeObject = JsonConvert.SerializeObject(d_NewPassword.Text.Trim());
+            // The old password goes with the new one, so the service changes it only on proof of the
+            // current password.
+            var serializeObject = JsonConvert.SerializeObject(new Dictionary<string, string>
+            {
+                {"oldPassword", d_OldPassword.Text.Trim() },
+                {"newPassword", d_NewPassword.Text.Trim() }
+            });
             var content = new StringContent(serializeObject, System.Text.Encoding.UTF8, "application/json");
 
             HttpResponseMessage res = await Program.WSHttpClient.PutAsync("User/", content);

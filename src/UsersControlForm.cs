@@ -18,8 +18,8 @@ namespace RensaVio
             InitializeComponent();
         }
         /// <summary>
-        /// Replaces nothing: ReadXml merges into the existing DSUsers, so repeated loads add to the
-        /// tables already held.
+        /// Replaces the rows of DSUsers with those the service sends, so a repeated load shows each
+        /// user once.
         /// </summary>
         private async Task GetAllUsersAsDS()
         {
@@ -35,6 +35,7 @@ namespace RensaVio
                 XmlReaderSettings xmlSettings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
                 using (XmlReader xmlReader = XmlReader.Create(theReader, xmlSettings))
                 {
+                    DSUsers.Clear();
                     DSUsers.ReadXml(xmlReader, XmlReadMode.InferSchema);
                 }
                 // Marks loaded rows Unchanged so later GetChanges returns only edits made in the
@@ -50,8 +51,9 @@ namespace RensaVio
         {
             DataSet dsToModify = new DataSet();
             DataTable temp = (DataTable)this.dGVUsers.DataSource;
-            // GetChanges returns a copy holding only added rows, or null when there are none.
-            temp = temp.GetChanges(DataRowState.Added);
+            // GetChanges returns a copy holding only added rows, or null when there are none (or
+            // nothing is loaded yet).
+            temp = temp?.GetChanges(DataRowState.Added);
             if (temp == null)
             {
                 return;
@@ -61,19 +63,24 @@ namespace RensaVio
             dsToModify.Tables.Add(temp);
             var modelToSend = new DTOModel { Target = "UpdateDS", Filter = "Ver1", DSData = dsToModify.GetXml() };
             HttpContent myContent = new StringContent(JsonConvert.SerializeObject(modelToSend), Encoding.UTF8, "application/json");
-            // Rows stay in the Added state after a successful post, so pressing again sends them
-            // again.
+            // After a successful post the added rows are accepted, so pressing again does not send
+            // them again.
             HttpResponseMessage rMessage = await Program.WSHttpClient.PostAsync("User/", myContent);
             if (!rMessage.IsSuccessStatusCode)
             {
                 MessageBox.Show("Eroare! StatusCode: " + rMessage.StatusCode + " Reason: " + rMessage.ReasonPhrase);
+            }
+            else
+            {
+                foreach (DataRow dR in ((DataTable)this.dGVUsers.DataSource).Select(null, null, DataViewRowState.Added))
+                    dR.AcceptChanges();
             }
         }
         private async Task UpdateUsers()
         {   
             DataTable temp = (DataTable)this.dGVUsers.DataSource;
             // Added rows are excluded here; they go through the insert path.
-            temp = temp.GetChanges(DataRowState.Modified);
+            temp = temp?.GetChanges(DataRowState.Modified);
             if (temp != null)
             {
                 DataSet dsToModify = new DataSet();
@@ -85,6 +92,11 @@ namespace RensaVio
                 {
                     MessageBox.Show("Eroare! StatusCode: " + rMessage.StatusCode + " Reason: " + rMessage.ReasonPhrase);
                 }
+                else
+                {
+                    foreach (DataRow dR in ((DataTable)this.dGVUsers.DataSource).Select(null, null, DataViewRowState.ModifiedCurrent))
+                        dR.AcceptChanges();
+                }
             }
         }
 
@@ -92,8 +104,10 @@ namespace RensaVio
         private async void bFillDSUsers_Click(object sender, EventArgs e)
         {
             await this.GetAllUsersAsDS();
+            // A failed first load leaves the set without tables: nothing to show.
+            if (this.DSUsers.Tables.Count == 0)
+                return;
             this.dGVUsers.AutoGenerateColumns = true;
-            // Throws if the load failed and the set has no tables.
             this.dGVUsers.DataSource = this.DSUsers.Tables[0];
             this.dGVUsers.Show();
         }

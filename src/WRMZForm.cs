@@ -112,13 +112,14 @@ namespace RensaVio
 
             if (Program.Autentificat)
             {
-                // Interval is in milliseconds: 1000 * 60 * 27.5 = 1,650,000 ms. Elapsed fires on a
-                // thread-pool thread, not on the UI thread, and repeats until the timer is
-                // disabled.
+                // Interval is in milliseconds: 1000 * 60 * 27.5 = 1,650,000 ms. Elapsed is handed to
+                // the UI thread (SynchronizingObject), so the token state is written there alone,
+                // and repeats until the timer is disabled.
                 // The timer of an earlier sign-in is stopped, so only one refreshes the token.
                 if (RefreshTokenTimer != null)
                     RefreshTokenTimer.Dispose();
                 RefreshTokenTimer = new System.Timers.Timer(1000 * 60 * 27.5); // 27,5 min
+                RefreshTokenTimer.SynchronizingObject = this;
                 RefreshTokenTimer.Elapsed += new ElapsedEventHandler(RefreshTokenAsync);
                 RefreshTokenTimer.Enabled = true;
                 // The operations list is loaded only after a successful login, because the request
@@ -376,8 +377,9 @@ namespace RensaVio
                     if (operatieRows.OperatieRows != null)
                     {
                         // The table is emptied before refilling, so it never holds rows from two
-                        // responses.
-                        OperatieLista.Rows.Clear();
+                        // responses; its rows are deleted, so RejectChanges in the catch restores them.
+                        foreach (DataRow oldRow in OperatieLista.Select())
+                            oldRow.Delete();
 
                         foreach (var oper in operatieRows.OperatieRows)
                         {
@@ -405,7 +407,7 @@ namespace RensaVio
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, "Eroare in citirea tabelei Operatii !\n\n" + ex.Message.Trim());
+                MessageBox.Show("Eroare in citirea tabelei Operatii !\n\n" + ex.Message.Trim());
                 OperatieLista.RejectChanges();
             }
         }

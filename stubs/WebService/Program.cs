@@ -72,8 +72,10 @@ app.MapPost("/Login/RefreshToken", async (HttpRequest request) =>
 
 app.MapPut("/User", async (HttpContext context) =>
 {
-    var password = await JsonSerializer.DeserializeAsync<string>(context.Request.Body);
-    if (string.IsNullOrWhiteSpace(password))
+    var body = await JsonSerializer.DeserializeAsync<Dictionary<string, string>>(context.Request.Body);
+    if (!body.TryGetValue("oldPassword", out var oldPassword) || oldPassword != context.CurrentUser().Password)
+        return Areas.Refuz(StatusCodes.Status400BadRequest, "Parola veche incorecta");
+    if (!body.TryGetValue("newPassword", out var password) || string.IsNullOrWhiteSpace(password))
         return Results.BadRequest("Parola noua lipseste");
     context.CurrentUser().Password = password;
     return Results.Ok();

@@ -165,6 +165,20 @@ namespace RensaVio.Tests
             using (var main = Start())
             {
                 SignIn(main, dialogs);
+                // A wrong old password: the service refuses the change.
+                dialogs.On<PasswordChangeForm>(f =>
+                {
+                    Ui.Type(f, "d_OldPassword", "Gresita2024");
+                    Ui.Type(f, "d_NewPassword", "ParolaNoua2025");
+                    Ui.Get<Control>(f, "d_OldPassword").Focus();
+                    Ui.Click(f, "b_Confirmare");
+                });
+                Ui.Click(main, "b_SchimbareParola");
+                Ui.Until(() => dialogs.Messages.Count == 2);
+                Assert.Equal("Eroare! StatusCode: BadRequest Reason: Parola veche incorecta", dialogs.Messages[1]);
+                Assert.True(standIn.Send(HttpMethod.Post, "Login", new { username = "detinator", password = "Parola2024" }).IsSuccessStatusCode);
+                dialogs.Messages.Clear();
+
                 bool confirmEnabled = false;
                 dialogs.On<PasswordChangeForm>(f =>
                 {
