@@ -27,11 +27,9 @@ namespace WebService
                         : n.DataMiscarii.Date >= Zi(dataInitiala) && n.DataMiscarii.Date <= Zi(dataFinala))
                     .OrderBy(n => n.DataMiscarii).Select(WithValidat).ToList());
 
+            // A list, as the client reads it; empty when the code is none of the holder's locations.
             app.MapGet("/Notificari/Notificare/GetAdresaActivaByLocation/{code}", (HttpContext context, string code) =>
-            {
-                var locatie = store.Locatii.FirstOrDefault(l => l.BatchNo == context.CurrentUser().BatchNo && l.BatchLocationCode == code);
-                return locatie == null ? Refuz(404, "Locatia " + code + " nu are adresa activa") : Results.Json(new[] { locatie.Adresa });
-            });
+                store.Locatii.Where(l => l.BatchNo == context.CurrentUser().BatchNo && l.BatchLocationCode == code).Select(l => l.Adresa).ToList());
 
             app.MapPost("/Notificari/Notificare", (HttpContext context, List<NotificareModel> rows) =>
             {

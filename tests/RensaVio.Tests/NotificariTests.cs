@@ -179,6 +179,7 @@ namespace RensaVio.Tests
                 var shown = new Dictionary<string, string[]>();
                 var receiver = new List<string>();
                 bool partnerOnTransfer = true;
+                bool? senderKept = null;
                 WithList(dialogs, f =>
                 {
                     PickLocations(dialogs, errors, openedOn, new Queue<string>(new[] { "RO-DEP2", "RO-LAB1" }));
@@ -210,6 +211,22 @@ namespace RensaVio.Tests
                     Ui.Click(f, "b_Modificare");
                     Ui.Until(() => openedOn.Count == 3 && Application.OpenForms.Count == 2);
 
+                    // A location listed without an active address is told so and leaves the sender as it was.
+                    PickLocations(dialogs, errors, openedOn, new Queue<string>(new[] { "RO-LAB9" }));
+                    On<Notificare>(dialogs, errors, h =>
+                    {
+                        h.DT_BatchLocationList.Rows.Add(12, "RO", "RO-LAB9");
+                        var sender = new[] { "d_S_BatchLocationCode", "d_S_Nume", "d_S_Adresa" };
+                        var before = sender.Select(c => Text(h, c)).ToList();
+                        Ui.Click(h, "b_S_Holder");
+                        Ui.Until(() => dialogs.Messages.Count == 5);
+                        Ui.Pump();
+                        senderKept = before.SequenceEqual(sender.Select(c => Text(h, c)));
+                        Ui.Click(h, "b_Anulare");
+                    });
+                    Ui.Click(f, "b_AdaugareMiscare");
+                    Ui.Until(() => senderKept != null && Application.OpenForms.Count == 2);
+
                     foreach (var item in new[] { "b_AdaugareExport", "b_AdaugareMiscare" })
                     {
                         On<PartenerAdresaForm>(dialogs, errors, p =>
@@ -232,8 +249,9 @@ namespace RensaVio.Tests
                 });
                 Assert.Empty(errors);
                 Assert.False(partnerOnTransfer);
-                Assert.Equal(new[] { "RO-LAB1", "RO-LAB1", "RO-DEP2" }, openedOn);
-                Assert.Equal(new[] { "Selectie : RO-DEP2", "Selectie : RO-LAB1", "Selectie : RO-DEP2" }, dialogs.Messages);
+                Assert.True(senderKept);
+                Assert.Equal(new[] { "RO-LAB1", "RO-LAB1", "RO-DEP2", "RO-LAB1" }, openedOn);
+                Assert.Equal(new[] { "Selectie : RO-DEP2", "Selectie : RO-LAB1", "Selectie : RO-DEP2", "Selectie : RO-LAB9", "Locatia RO-LAB9 nu are adresa activa" }, dialogs.Messages);
                 Assert.Equal(new[] { "Isotopes Trading SA", "Nuclear Fuel GmbH" }, shown["b_AdaugareExport"]);
                 Assert.Equal(new[] { "Institutul de Fizica Atomica", "SC Radioprotectie SRL" }, shown["b_AdaugareMiscare"]);
                 Assert.Equal(new[] { "EXTR", "Isotopes Trading SA", "Lyon", "Franta", "contact@isotopes.example", "True",
@@ -456,6 +474,54 @@ namespace RensaVio.Tests
                 Assert.Equal(new[] { false, true, false, false, true, true, false }, state);
                 Assert.Equal(new[] { "Nu exista inregistrari pentru Notificarea aceasta...", "Confirmati alegerea facuta?",
                     "Eroare! StatusCode: BadRequest Reason: Notificarea este validata si nu mai poate fi modificata" }, dialogs.Messages);
+            }
+        }
+
+        [Fact]
+        public void Lines_ANumberThatDoesNotParseIsToldAndNotSaved_ARefusedEditKeepsTheSavedLine()
+        {
+            using (new StandIn())
+            using (var dialogs = new Dialogs())
+            {
+                var errors = new List<Exception>();
+                var kept = new List<string>();
+                WithList(dialogs, f =>
+                {
+                    WithLines(f, dialogs, errors, Export, g =>
+                    {
+                        // Items the box's binding takes but decimal.Parse does not: Confirm says so, and the line is given up.
+                        Record(dialogs, errors, "RO-NAT-010");
+                        On<GeneralLedgerRecord>(dialogs, errors, r =>
+                        {
+                            Ui.Click(r, "b_GetBatch");
+                            Ui.Type(r, "itemsTextBox", "1e3");
+                            Ui.Click(r, "b_Confirmare");
+                            Ui.Click(r, "b_Anulare");
+                        });
+                        Ui.Click(g, "b_Adaugare");
+                        Ui.Until(() => dialogs.Messages.Count == 2 && Application.OpenForms.Count == 3);
+                        Ui.Pump();
+                        kept.Add(GL(g).Rows.Count.ToString());
+
+                        Record(dialogs, errors, "RO-NAT-010", "itemsTextBox", "3");
+                        Ui.Click(g, "b_Adaugare");
+                        Ui.Until(() => GL(g).Rows.Count == 2 && !g.UseWaitCursor);
+
+                        // Another session deletes the line; an edit of it is refused and the grid keeps what was saved.
+                        var added = Go(g, "bS_GeneralLedger", "LineNumber", 2m);
+                        Assert.True(Program.WSHttpClient.DeleteAsync("Notificari/GL/" + added["IdGeneralLedger"]).Result.IsSuccessStatusCode);
+                        Record(dialogs, errors, null, "itemsTextBox", "5", "documentTextBox", "PV 13/2026");
+                        Ui.Click(g, "b_Modificare");
+                        Ui.Until(() => dialogs.Messages.Count == 4 && !g.UseWaitCursor);
+                        Ui.Pump();
+                        kept.AddRange(GL(g).Rows.Cast<DataRow>().Select(l => $"{l["LineNumber"]:0} {l["Batch"]} {l["Items"]:0} '{l["Document"]}'"));
+                        kept.Add(Ui.Get<DataGridView>(g, "dGV_GeneralLedger").RowCount.ToString());
+                    });
+                });
+                Assert.Empty(errors);
+                Assert.Equal(new[] { "1", "1 RO-DU-002 1 ''", "2 RO-NAT-010 3 ''", "2" }, kept);
+                Assert.Equal(new[] { "Confirmati alegerea facuta?", "Numar linie, cantitate si mase trebuie sa fie numere!", "Confirmati alegerea facuta?",
+                    "Eroare! StatusCode: NotFound Reason: Notificarea nu exista" }, dialogs.Messages);
             }
         }
 

@@ -464,7 +464,8 @@ namespace RensaVio.Dosare.Notificari
 						HttpResponseMessage res = await Program.WSHttpClient.PostAsync(apiPath, content);
 						if (res.IsSuccessStatusCode)
 						{
-							dRV.EndEdit();
+							// Accepted, so a later refused edit rolls back to these values.
+							dR.AcceptChanges();
 							RetValue = true;
 						}
 						else
@@ -604,7 +605,8 @@ namespace RensaVio.Dosare.Notificari
 						HttpResponseMessage res = await Program.WSHttpClient.PostAsync(apiPath, content);
 						if (res.IsSuccessStatusCode)
 						{
-							dRV.EndEdit();
+							dR_Mirror.AcceptChanges();
+							dR.AcceptChanges();
 							RetValue = true;
 						}
 						else
@@ -746,13 +748,15 @@ namespace RensaVio.Dosare.Notificari
 						HttpResponseMessage res = await Program.WSHttpClient.PutAsync(apiPath, content);
 						if (res.IsSuccessStatusCode)
 						{
-							dRV.EndEdit();
+							dR.AcceptChanges();
 							RetValue = true;
 						}
 						else
 						{
 							UseWaitCursor = false;
-							dRV.CancelEdit();
+							// EndEdit above committed the edit, so CancelEdit would undo nothing; the
+							// row goes back to its accepted values.
+							dR.RejectChanges();
 							RetValue = false;
 							string responseContent = await res.Content.ReadAsStringAsync();
 							MessageBox.Show("Eroare! StatusCode: " + res.StatusCode + " Reason: " + responseContent);
@@ -762,7 +766,7 @@ namespace RensaVio.Dosare.Notificari
 					{
 						UseWaitCursor = false;
 
-						dRV.CancelEdit();
+						dR.RejectChanges();
 						MessageBox.Show("Eroare actualizare date :\n\n" + ex.Message.Trim());
 						RetValue = false;
 					}

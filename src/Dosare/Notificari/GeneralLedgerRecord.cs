@@ -122,7 +122,7 @@ namespace RensaVio.Dosare.Notificari
             accountingDate = accountingDateDateTimePicker.Value.Date;
             // decimal.Parse uses the current culture and accepts the group separators that N0 and
             // N3 add. For example, 1234.5 shown as "1,234.500" parses back to 1234.500. Empty or
-            // non-numeric text throws FormatException.
+            // non-numeric text throws FormatException, which b_Confirmare_Click reports.
             lineNumber = decimal.Parse(lineNumberTextBox.Text);
             items = decimal.Parse(itemsTextBox.Text);
             elementCategory = elementCategoryTextBox.Text.Trim();
@@ -232,11 +232,20 @@ namespace RensaVio.Dosare.Notificari
 
         /// <summary>
         /// b_Confirmare has DialogResult OK, so the form closes after this handler. The caller
-        /// reads the public properties, which are filled only here.
+        /// reads the public properties, which are filled only here. A number box that does not
+        /// parse is reported and the OK is taken back, so the line is not confirmed.
         /// </summary>
         private void b_Confirmare_Click(object sender, EventArgs e)
         {
-            TransferControls();
+            try
+            {
+                TransferControls();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("Numar linie, cantitate si mase trebuie sa fie numere!");
+                DialogResult = DialogResult.None;
+            }
         }
     }
 }

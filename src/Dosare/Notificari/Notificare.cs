@@ -802,9 +802,9 @@ namespace RensaVio.Dosare.Notificari
                 HttpResponseMessage response = await Program.WSHttpClient.GetAsync(_baseAddress);
 
                 var data = new List<GetAdresaActivaByLocationModel>();
-                // Returns true only when the status is success and the rows were copied into
-                // dT_GetAdresaActivaByLocation. On a non-success status the server's body is shown
-                // and false is returned.
+                // Returns true only when the status is success and at least one row was copied into
+                // dT_GetAdresaActivaByLocation, as the callers read its first row. An empty list, or
+                // a non-success status with the server's body, is shown and false is returned.
                 if (response.IsSuccessStatusCode)
                 {
                     string jsonStr = await response.Content.ReadAsStringAsync();
@@ -815,7 +815,8 @@ namespace RensaVio.Dosare.Notificari
                     {
                         GetAdresaActivaModelRead(data, dT_GetAdresaActivaByLocation);
                          
-                        RetValue = true;
+                        RetValue = dT_GetAdresaActivaByLocation.Rows.Count > 0;
+                        if (!RetValue) { MessageBox.Show("Locatia " + BatchLocationCode.Trim() + " nu are adresa activa"); }
                     }
                     catch (Exception ex)
                     {

@@ -64,19 +64,19 @@ namespace RensaVio.Dosare.Notificari.Parteneri
         {
             this.DoarExtern = false;
             this.DoarIntern = false;
-            this.Filtrare();
+            this.Filtrare(); this.ValidareControale();
         }
         private void b_DoarExterni_Click(object sender, EventArgs e)
         {
             this.DoarExtern = true;
             this.DoarIntern = false;
-            this.Filtrare();
+            this.Filtrare(); this.ValidareControale();
         }
         private void b_DoarInterni_Click(object sender, EventArgs e)
         {
             this.DoarExtern = false;
             this.DoarIntern = true;
-            this.Filtrare();
+            this.Filtrare(); this.ValidareControale();
         }
         #endregion
 
