@@ -27,7 +27,7 @@ namespace WebService
                 : header.Validat ? Refuz(409, "Inventarul este validat si nu poate fi modificat")
                 : null;
 
-            app.MapGet("/LII/Header/{idRemoteUser}/{batchNo}/{dataInitiala}/{dataFinala}/{idDosar}",
+            app.MapGet("/LII/Header/{idRemoteUser}/{batchNo:int}/{dataInitiala}/{dataFinala}/{idDosar}",
                 (HttpContext context, string dataInitiala, string dataFinala, Guid idDosar) =>
                 {
                     DateTime from = Zi(dataInitiala), to = Zi(dataFinala);

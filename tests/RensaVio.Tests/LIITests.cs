@@ -134,6 +134,8 @@ namespace RensaVio.Tests
             {
                 InList(dialogs, f =>
                 {
+                    // A holder's batch number of four digits goes into the path as a number.
+                    WRMZForm.BatchNo = 1012;
                     AllInventories(f, 3);
                     Assert.Equal(new[] { "Ion Popescu", "Ion Popescu", "Maria Ionescu" }, Column(Grid(f), "Responsabil"));
                     Assert.Equal(new[] { "True", "False", "False" }, Column(Grid(f), "Validat"));
@@ -344,6 +346,19 @@ namespace RensaVio.Tests
                         Assert.False(confirmEnabled);
                         Assert.Equal(3, Grid(f).RowCount);
 
+                        // The code picker closed without a choice leaves the compound with no code.
+                        string batch = null;
+                        Modal<LII_DateCompusiRecord>(dialogs, () => Ui.Click(f, "adaugareCOMPUSCHIMICToolStripMenuItem"), r =>
+                        {
+                            Modal<BatchListForm>(dialogs, () => Ui.Click(r, "b_GetBatch"), b => { });
+                            batch = Ui.Get<Control>(r, "batchTextBox").Text;
+                            confirmEnabled = Ui.Get<Button>(r, "b_Confirmare").Enabled;
+                            Ui.Click(r, "b_Anulare");
+                        });
+                        Settled(f);
+                        Assert.Equal("", batch);
+                        Assert.False(confirmEnabled);
+
                         // The first line is gone from the service already: its delete fails.
                         standIn.Send(HttpMethod.Delete, "LII/Date/" + Cell(Grid(f), 0, "IdLII_Date"), bearer: Program.WSHttpClient.DefaultRequestHeaders.Authorization.Parameter);
                         Select(Grid(f), 0);
@@ -355,6 +370,72 @@ namespace RensaVio.Tests
                     });
                 });
                 Assert.Equal(new[] { "Eroare! StatusCode: NotFound Reason: Linia de inventar nu exista" }, dialogs.Messages.Where(m => m.StartsWith("Eroare!")));
+            }
+        }
+
+        [Fact]
+        public void Lines_OfAHolderWithNoLocationsOfferNoLocationToChoose()
+        {
+            using (new StandIn())
+            using (var dialogs = new Dialogs())
+            {
+                var offered = new List<int>();
+                InList(dialogs, list =>
+                {
+                    AllInventories(list, 3);
+                    InDetail(dialogs, list, 2, f =>
+                    {
+                        // The service has no location of the holder.
+                        typeof(LII_Detaliu_Form).GetField("dT_BatchLocationList", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                            .SetValue(f, new DS_LII.GetBTCLocationListDataTable());
+                        Select(Grid(f), 0);
+                        Modal<LII_DateRecord>(dialogs, () => Ui.Click(f, "b_Modificare"), r =>
+                        {
+                            offered.Add(Ui.Get<ComboBox>(r, "batchLocationCodeComboBox").Items.Count);
+                            Ui.Click(r, "b_Anulare");
+                        });
+                        Settled(f);
+                        Select(Grid(f), 1);
+                        Modal<LII_DateCompusiRecord>(dialogs, () => Ui.Click(f, "b_Modificare"), r =>
+                        {
+                            offered.Add(Ui.Get<ComboBox>(r, "batchLocationCodeComboBox").Items.Count);
+                            Ui.Click(r, "b_Anulare");
+                        });
+                        Settled(f);
+                    });
+                });
+                Assert.Equal(new[] { 0, 0 }, offered);
+            }
+        }
+
+        [Fact]
+        public void Record_WithItemsNotANumberStaysOpenAndLeavesTheLineAsItWas()
+        {
+            using (new StandIn())
+            using (var dialogs = new Dialogs())
+            {
+                InList(dialogs, list =>
+                {
+                    AllInventories(list, 3);
+                    InDetail(dialogs, list, 2, f =>
+                    {
+                        DataRow line = ((DataRowView)Grid(f).Rows[0].DataBoundItem).Row;
+                        var locations = new DS_LII.GetBTCLocationListDataTable();
+                        locations.Rows.Add(12, "RO", "RO-LAB1");
+                        using (var record = new LII_Record { DR = line, DT_GetBTCLocationList = locations, DT_GetZona = new DS_LII.GetZonaDataTable(),
+                                                             DT_GetBatchListForLii = new DS_LII.GetBatchListForLiiDataTable() })
+                            Modal<LII_Record>(dialogs, () => record.ShowDialog(f), r =>
+                            {
+                                Ui.Type(r, "d_Items", "");
+                                Ui.Click(r, "b_Confirmare");
+                                Ui.Pump(200);
+                                Assert.True(r.Visible);
+                            });
+                        Assert.Equal(3m, line["Items"]);
+                        Assert.Equal(DataRowState.Unchanged, line.RowState);
+                    });
+                });
+                Assert.Equal("Items, ElementWeight si FissileWeight trebuie completate cu numere!", dialogs.Messages.Last());
             }
         }
 

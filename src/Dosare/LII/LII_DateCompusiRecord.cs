@@ -313,11 +313,10 @@ namespace RensaVio.Dosare.LII
                 frm.Batch = batchTextBox.Text.Trim();
                 // Casting this way throws if the TipMN column holds DBNull.
                 frm.TipMN = (string) ((DataRowView) bS_LII_Date.Current)["TipMN"];
-                frm.ShowDialog(this);
-
-                // The question is asked whatever way the picker was closed, so OK here applies the
-                // picker's current values even after it was cancelled.
-                if (MessageBox.Show("Confirmati alegerea facuta?", "Confirmare operatie",
+                // The question is asked only when a code was chosen; a cancelled picker changes
+                // nothing.
+                if (frm.ShowDialog(this) == DialogResult.OK &&
+                    MessageBox.Show("Confirmati alegerea facuta?", "Confirmare operatie",
                         MessageBoxButtons.OKCancel) ==
                     DialogResult.OK)
                 {

@@ -254,7 +254,7 @@ namespace RensaVio.Dosare.LII
             // batchLocationCodeComboBox
             // 
             this.batchLocationCodeComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bS_LII_Date, "BatchLocationCode", true));
-            this.batchLocationCodeComboBox.DataSource = this.bS_LII_Date;
+            this.batchLocationCodeComboBox.DataSource = this.dS_LII.GetBTCLocationList;
             this.batchLocationCodeComboBox.DisplayMember = "BatchLocationCode";
             this.batchLocationCodeComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.batchLocationCodeComboBox.FormattingEnabled = true;

@@ -203,7 +203,7 @@ namespace RensaVio.Dosare.LII
             if (dT_BatchLocationList != null && dT_BatchLocationList.Count > 0)
             {
                 // Only a non-empty location list replaces the designer's binding of this combo to
-                // bS_LII_Date.
+                // the form's own location table, which is empty.
                 batchLocationCodeComboBox.DataSource = dT_BatchLocationList;
                 batchLocationCodeComboBox.DisplayMember = "BatchLocationCode";
                 batchLocationCodeComboBox.ValueMember = "BatchLocationCode";
@@ -223,9 +223,10 @@ namespace RensaVio.Dosare.LII
                 // This cast requires the current row's TipMN to hold a string when the button is
                 // clicked.
                 form.TipMN = (string)((DataRowView)bS_LII_Date.Current)["TipMN"];
-                form.ShowDialog(this);
-
-                if ( MessageBox.Show("Confirmati alegerea facuta?", "Confirmare operatie", MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK )
+                // Only a code chosen in the picker is offered for confirmation; a cancelled picker
+                // changes nothing.
+                if ( form.ShowDialog(this) == System.Windows.Forms.DialogResult.OK &&
+                     MessageBox.Show("Confirmati alegerea facuta?", "Confirmare operatie", MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.OK )
                 {
                     // Each picked value is written both to the bound row and directly to its text
                     // box. This way ValidareControale, which checks text box lengths, sees the new

@@ -150,10 +150,12 @@ namespace RensaVio.Dosare.LII
             b_Adaugare.Enabled = false;
             b_Import.Enabled = false;
 
-            // If the load fails the form closes. Close does not return from this handler, so the
-            // lines below still run on a form that is closing.
+            // If the load fails the form closes, and nothing more is done on it.
             if (await LoadDate() != true)
+            {
                 Close();
+                return;
+            }
 
             /////// Afisez antetul.
             AntetDisplay();
@@ -1721,9 +1723,12 @@ namespace RensaVio.Dosare.LII
             if (await ImportDate() == true)
             {
                 // After a successful import the server holds different rows, so the table is
-                // reloaded. A failed reload closes the form.
+                // reloaded. A failed reload closes the form, and nothing more is done on it.
                 if (await LoadDate() != true)
+                {
                     Close();
+                    return;
+                }
 
                 ValidareControale();
             }

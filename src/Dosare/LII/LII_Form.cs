@@ -200,10 +200,8 @@ namespace RensaVio.Dosare.LII
                 StringBuilder urlBuild = new StringBuilder("LII/Header/");
                 urlBuild.Append(WRMZForm.IdRemoteUser.ToString());
                 urlBuild.Append("/");
-                // The "N0" format inserts group separators for batch numbers of 1000 or more, for
-                // example "1,000" under an English culture, so the path segment depends on the
-                // current culture.
-                urlBuild.Append(WRMZForm.BatchNo.ToString("N0"));
+                // Plain digits, with no group separator, for batch numbers of 1000 or more too.
+                urlBuild.Append(WRMZForm.BatchNo.ToString());
                 urlBuild.Append("/");
                 // Dates go into the path as yyyy.MM.dd; with the filter cleared they become
                 // 0001.01.01 and 9998.12.31, the DateTimePicker limits, which span every record.

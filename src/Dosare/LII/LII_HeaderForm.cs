@@ -89,14 +89,17 @@ namespace RensaVio.Dosare.LII
         /// </summary>
         private async void b_Confirmare_Click(object sender, EventArgs e)
         {
+            // The date confirmed is the one the picker shows, whether or not the picker was
+            // entered.
+            data = d_Data.Value.Date;
             if (Adaugare)
             {
-                // Compares against the midnight of DateTimePicker.MinimumDateTime, so any data
-                // still at the initial minimum skips both web calls. data is only updated in
-                // d_Data_Leave, so a date the user never left the picker with stays at its initial
-                // value.
+                // Compares against the midnight of DateTimePicker.MinimumDateTime, so a date at the
+                // minimum skips both web calls.
                 if (data != DateTimePicker.MinimumDateTime.Date)
                 {
+                    // No second click starts a second case file while these calls are pending.
+                    b_Confirmare.Enabled = false;
                     // The case file must exist first: the header is posted only with the number
                     // the service returned, and 0 means creation failed, whether from an error
                     // status, an exception or a null body.

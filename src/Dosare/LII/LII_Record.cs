@@ -114,18 +114,24 @@ namespace RensaVio.Dosare.LII
                 if (d_Batch.Text.Trim().Length > 0)
                 {
                     form.Batch = d_Batch.Text.Trim();                   
-                    form.ShowDialog(this);
 
-                    if (MessageBox.Show("Confirmati alegerea facuta?", "Confirmare", MessageBoxButtons.OKCancel) == DialogResult.OK)
+                    // A cancelled picker changes nothing.
+                    if (form.ShowDialog(this) == DialogResult.OK &&
+                        MessageBox.Show("Confirmati alegerea facuta?", "Confirmare", MessageBoxButtons.OKCancel) == DialogResult.OK)
                     {
-                        // Only the row is updated here; the batch text boxes were filled once in
-                        // BindControls.
+                        // The row and the batch text boxes both take the chosen code.
                         DR["Batch"] = form.Batch.Trim();
                         DR["InstalatieDenumire"] = form.InstalatieDenumire.Trim();
                         DR["InstalatieSeriaNumar"] = form.InstalatieSeriaNumar.Trim();
                         DR["TipMN"] = form.TipMN.Trim();
                         DR["CodCategorieMaterial"] = form.CodCategorieMaterial.Trim();
                         DR["Isotope"] = form.CodIzotop.Trim();
+                        d_Batch.Text = (string)DR["Batch"];
+                        d_InstalatieDenumire.Text = (string)DR["InstalatieDenumire"];
+                        d_InstalatieSeriaNumar.Text = (string)DR["InstalatieSeriaNumar"];
+                        d_TipMN.Text = (string)DR["TipMN"];
+                        d_CodCategorieMaterial.Text = (string)DR["CodCategorieMaterial"];
+                        d_Isotope.Text = (string)DR["Isotope"];
                     }
                 }
             }
@@ -133,10 +139,19 @@ namespace RensaVio.Dosare.LII
 
         /// <summary>
         /// The button's DialogResult is OK, so the form closes after this handler has copied the
-        /// values into the row.
+        /// values into the row; with Items or a weight that is not a number it stays open and
+        /// the row is left unchanged.
         /// </summary>
         private void b_Confirmare_Click(object sender, EventArgs e)
         {
+            decimal valoare;
+            if (!decimal.TryParse(d_Items.Text.Trim(), out valoare) || !decimal.TryParse(d_ElementWeight.Text.Trim(), out valoare)
+                || !decimal.TryParse(d_FissileWeight.Text.Trim(), out valoare))
+            {
+                DialogResult = DialogResult.None;
+                MessageBox.Show("Items, ElementWeight si FissileWeight trebuie completate cu numere!");
+                return;
+            }
             TransferDate();
         }
 
@@ -144,7 +159,7 @@ namespace RensaVio.Dosare.LII
         {
             DR["BatchLocationCode"] = d_BatchLocationCode.Text.Trim();
             // decimal.Parse uses the current culture and accepts group separators, so N3 text such
-            // as "1,234.500" gives 1234.500. Empty or non-numeric text throws FormatException.
+            // as "1,234.500" gives 1234.500; b_Confirmare_Click lets only numbers through.
             DR["Items"] = decimal.Parse(d_Items.Text.Trim());
             DR["ElementWeight"] = decimal.Parse(d_ElementWeight.Text.Trim());
             DR["FissileWeight"] = decimal.Parse(d_FissileWeight.Text.Trim());
