@@ -377,7 +377,7 @@ namespace RensaVio.Tests
             {
                 var grid = Ui.Get<DataGridView>(b, "dGV_BatchList");
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["batchColumn"].Value == batch).Cells[0];
-                b.Close();
+                Ui.Click(b, "b_Confirmare");
             });
             On<GeneralLedgerRecord>(dialogs, errors, r =>
             {

@@ -142,10 +142,10 @@ namespace RensaVio.Dosare.Notificari
                 // table.
                 form.DT_GetBatchListForLii = (DS_Notificari.GetBatchListForLiiDataTable)dT_GetBatchListForLii.Copy();
                 form.Batch = batchTextBox.Text.Trim();
-                form.ShowDialog(this);
-                // The picked values are copied into the controls only when the user answers OK
-                // here.
-                if (MessageBox.Show("Confirmati alegerea facuta?", "Confirmare operatie", MessageBoxButtons.OKCancel) == DialogResult.OK)
+                // The picked values are copied into the controls only when a code was chosen in
+                // the picker and the user answers OK here; a cancelled picker changes nothing.
+                if (form.ShowDialog(this) == DialogResult.OK &&
+                    MessageBox.Show("Confirmati alegerea facuta?", "Confirmare operatie", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
                     batchTextBox.Text = form.Batch.Trim();
                     instalatieDenumireTextBox.Text = form.InstalatieDenumire.Trim();

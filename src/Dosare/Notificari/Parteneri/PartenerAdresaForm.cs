@@ -43,7 +43,8 @@ namespace RensaVio.Dosare.Notificari.Parteneri
             //Mesaj date
             if (dS_PartenerAdresa.GetPartenerAdresa.Rows.Count == 0) { MessageBox.Show("Nu exista inregistrari ..."); }
             //Filtrare
-            this.Filtrare(); this.ValidareControale();
+            this.Filtrare();
+            this.ValidareControale();
         }
 
         #region Filtrare
@@ -64,19 +65,22 @@ namespace RensaVio.Dosare.Notificari.Parteneri
         {
             this.DoarExtern = false;
             this.DoarIntern = false;
-            this.Filtrare(); this.ValidareControale();
+            this.Filtrare();
+            this.ValidareControale();
         }
         private void b_DoarExterni_Click(object sender, EventArgs e)
         {
             this.DoarExtern = true;
             this.DoarIntern = false;
-            this.Filtrare(); this.ValidareControale();
+            this.Filtrare();
+            this.ValidareControale();
         }
         private void b_DoarInterni_Click(object sender, EventArgs e)
         {
             this.DoarExtern = false;
             this.DoarIntern = true;
-            this.Filtrare(); this.ValidareControale();
+            this.Filtrare();
+            this.ValidareControale();
         }
         #endregion
 
