@@ -281,7 +281,7 @@ namespace RensaVio.Dosare
             // 
             // b_Confirmare
             // 
-            this.b_Confirmare.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.b_Confirmare.DialogResult = System.Windows.Forms.DialogResult.None;
             this.b_Confirmare.Image = global::RensaVio.Properties.Resources.confirm;
             this.b_Confirmare.Location = new System.Drawing.Point(176, 341);
             this.b_Confirmare.Name = "b_Confirmare";

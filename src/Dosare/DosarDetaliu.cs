@@ -286,7 +286,7 @@ namespace RensaVio.Dosare
             // value, which the caller checks for zero.
             try
             {
-                HttpResponseMessage res = Program.WSHttpClient.GetAsync(reqstr).Result;
+                HttpResponseMessage res = await Program.WSHttpClient.GetAsync(reqstr);
 
                 if (res.IsSuccessStatusCode)
                 {
@@ -302,7 +302,7 @@ namespace RensaVio.Dosare
             }
             catch (Exception e)
             {
-                MessageBox.Show(e.Message, "Eroare in citirea tabelei Operatii");
+                MessageBox.Show(e.Message, "Eroare in citirea numarului de dosar");
                 this.dS_Dosar.Operatie.RejectChanges();
             }
         }
@@ -311,7 +311,9 @@ namespace RensaVio.Dosare
         #region Click button Confirmare
         /// <summary>
         /// The server number is requested only at confirm time, so cancelling the dialog never uses
-        /// up a sequence value.
+        /// up a sequence value. The button has no DialogResult of its own: the form closes as
+        /// confirmed only here, once the number is in and the values are transferred, since the
+        /// caller reads them as soon as the dialog closes.
         /// </summary>
         private async void b_Confirmare_Click(object sender, EventArgs e)
         {
@@ -319,14 +321,15 @@ namespace RensaVio.Dosare
             {
                 this.idDosar = Guid.NewGuid();
                 await this.GetNextNrDosar();
-                // The button's DialogResult is OK, so without this the form would close as
-                // confirmed with no file number.
+                // Without a file number the form closes as cancelled.
                 if (this.nrDosar == 0)  // nu am conexiune pt GetNextNrDosar
                 {
                     (this.b_Anulare).PerformClick();
+                    return;
                 }
             }
             this.TransferDate();
+            this.DialogResult = DialogResult.OK;
         }
 
         /// <summary>
@@ -349,20 +352,18 @@ namespace RensaVio.Dosare
 
         /// <summary>
         /// Builds year.batch.number, padding each part to three digits. For example, opening year
-        /// Y, batch 7 and number 42 give "Y.007.042". The "N0" format inserts the culture's group
-        /// separator, so 1234 becomes "1,234" under a comma-grouping culture, and no padding is
-        /// added.
+        /// Y, batch 7 and number 42 give "Y.007.042"; 1234 stays "1234", with no group separator.
         /// </summary>
         private void RefGN_Generare()
         {
             StringBuilder refGNSB = new StringBuilder();
             refGNSB.Append(this.d_DataDeschidere.Value.Year.ToString());
             refGNSB.Append(".");
-            string batch3 = this.batchNo.ToString("N0").Trim();
+            string batch3 = this.batchNo.ToString().Trim();
             refGNSB.Append("0".First(), Math.Max(0, 3 - batch3.Length));
             refGNSB.Append(batch3.Trim());
             refGNSB.Append(".");
-            string dos3 = this.nrDosar.ToString("N0").Trim();
+            string dos3 = this.nrDosar.ToString().Trim();
             refGNSB.Append("0".First(), Math.Max(0, 3 - dos3.Length));
             refGNSB.Append(dos3.Trim());
             this.refGN = refGNSB.ToString();

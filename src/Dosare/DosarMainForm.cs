@@ -353,8 +353,9 @@ namespace RensaVio.Dosare
                 }
                 RetVal = true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("Eroare preluare date din Baza de Date\n" + ex.Message);
                 RetVal = false;
             }
 
@@ -1330,13 +1331,14 @@ namespace RensaVio.Dosare
                     // BatchPrefix. Download rebuilds the same folder the same way, so both must
                     // stay in step or downloads will not find uploaded files.
                     string sFloder = BatchNo.ToString("N0");
-                    byte[] fileBytes = File.ReadAllBytes(FullFileName);
-                    FileUploadInputModel fileUploadInputModel = new FileUploadInputModel();
-                    fileUploadInputModel.FileName = UploadFileName;
-                    fileUploadInputModel.FolderName = sFloder.Trim() + BatchPrefix.Trim();
-                    fileUploadInputModel.File = fileBytes;
                     try
                     {
+                        // Read inside the try: a locked or unreadable file is an upload error.
+                        byte[] fileBytes = File.ReadAllBytes(FullFileName);
+                        FileUploadInputModel fileUploadInputModel = new FileUploadInputModel();
+                        fileUploadInputModel.FileName = UploadFileName;
+                        fileUploadInputModel.FolderName = sFloder.Trim() + BatchPrefix.Trim();
+                        fileUploadInputModel.File = fileBytes;
                         UseWaitCursor = true;
 
                         StringContent content = new StringContent(
@@ -1406,12 +1408,10 @@ namespace RensaVio.Dosare
             StringBuilder sb = new StringBuilder();
             sb.Append(DataMesaj.Year.ToString());
             sb.Append("D");
-            // "N0" adds group separators from the current culture. For example, NrDosar 1234
-            // becomes "1,234" under an English culture, giving "2024D1,234M5.pdf". The name
-            // depends on the locale of the machine that uploads.
-            sb.Append(NrDosar.ToString("N0")); // NrDosar
+            // Plain digits, with no group separator: NrDosar 1234 gives "2024D1234M5.pdf".
+            sb.Append(NrDosar.ToString()); // NrDosar
             sb.Append("M");
-            sb.Append(NrMesaj.ToString("N0")); // NrMesaj
+            sb.Append(NrMesaj.ToString()); // NrMesaj
             sb.Append(".pdf");
             UploadFileName = sb.ToString();
         }

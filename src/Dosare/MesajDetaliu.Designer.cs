@@ -119,7 +119,7 @@ namespace RensaVio.Dosare
             // 
             // b_Confirmare
             // 
-            this.b_Confirmare.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.b_Confirmare.DialogResult = System.Windows.Forms.DialogResult.None;
             this.b_Confirmare.Image = global::RensaVio.Properties.Resources.confirm;
             this.b_Confirmare.Location = new System.Drawing.Point(376, 92);
             this.b_Confirmare.Name = "b_Confirmare";

@@ -102,7 +102,7 @@ namespace RensaVio.Dosare
 
             try
             {
-                HttpResponseMessage resp = Program.WSHttpClient.GetAsync(uri).Result;
+                HttpResponseMessage resp = await Program.WSHttpClient.GetAsync(uri);
                 if (resp.IsSuccessStatusCode)
                 {
                     // A success response carries the number as a bare JSON integer.
@@ -119,18 +119,27 @@ namespace RensaVio.Dosare
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(ex.Message, "Eroare in citirea tabelei Operatii");
+                System.Windows.Forms.MessageBox.Show(ex.Message, "Eroare in citirea numarului de mesaj");
                 dS_Dosar.Operatie.RejectChanges();
             }
         }
 
 
-        private void b_Confirmare_Click(object sender, EventArgs e)
+        /// <summary>
+        /// The button has no DialogResult of its own: the form closes as confirmed only once
+        /// TransferDate has copied the values (a new message waits for its number first), since
+        /// the caller reads them as soon as the dialog closes. Without a number it stays open.
+        /// </summary>
+        private async void b_Confirmare_Click(object sender, EventArgs e)
         {
             // Validate commits the focused control's pending edit before TransferDate reads the
             // controls.
             this.Validate();
-            TransferDate();
+            await TransferDate();
+            if (nrMesaj != 0)
+            {
+                this.DialogResult = DialogResult.OK;
+            }
         }
 
         private void ValidareControale()
@@ -158,7 +167,7 @@ namespace RensaVio.Dosare
             }
         }
 
-        private async void TransferDate()
+        private async Task TransferDate()
         {
             // A zero number marks a new message: the next number comes from the web service
             // instead of the text box.

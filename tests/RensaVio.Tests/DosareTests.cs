@@ -3,16 +3,20 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
+using System.Text;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
+using Newtonsoft.Json;
 using RensaVio.Dosare;
 using RensaVio.Dosare.InformareLunara;
 using RensaVio.Dosare.LII;
 using RensaVio.Dosare.Notificari;
 using RensaVio.Dosare.Registru;
+using RensaVio.Models;
 using Xunit;
 
 namespace RensaVio.Tests
@@ -136,8 +140,19 @@ namespace RensaVio.Tests
         {
             Lista((f, dialogs) =>
             {
+                // The holder has reached dossier 999, so the new one is 1000: its RefGN has no
+                // group separator.
+                var nr999 = new DosarRowModel
+                {
+                    IdDosar = Guid.NewGuid(), NrDosar = 999, IdOperatie = ListaMesaje, BatchNo = 12, BatchPrefix = "RO",
+                    DataDeschidere = new DateTime(2026, 12, 1), DataInchidere = DateTimePicker.MaximumDateTime.Date,
+                    DataValidare = DateTimePicker.MinimumDateTime.Date, Operatie = "Lista mesaje", RefGN = "2026.012.999",
+                };
+                var body = new DosarTableModel { Target = "Dosar", Filter = "", DosarRows = new List<DosarRowModel> { nr999 } };
+                Assert.True(Program.WSHttpClient.PostAsync("Dosar/", new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json")).Result.IsSuccessStatusCode);
                 Filter(f, 0);
                 int next = NrDosare(f).Max() + 1;
+                Assert.Equal(1000, next);
                 bool confirmBeforeChoice = true;
                 dialogs.On<DosarDetaliu>(d =>
                 {
@@ -283,6 +298,43 @@ namespace RensaVio.Tests
 
             Assert.Equal("Fisierul a fost incarcat !", messages[0]);
             Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(saved, "2026D2M1.pdf")));
+            Directory.Delete(folder, true);
+        }
+
+        /// <summary>Its own list: Mono's file dialog reuses one form, which the dialogs answer once.</summary>
+        [Fact]
+        public void AFileAnotherProgramHoldsLocked_IsNotUploadedAndTheUploadSaysSo()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "dosare-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string pdf = Path.Combine(folder, "informare.pdf");
+            File.WriteAllBytes(pdf, new byte[] { 0x25, 0x50, 0x44, 0x46 });
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue")
+                .Invoke(null, new object[] { "FileDialog", "LastFolder", folder });
+            var messages = Lista((f, dialogs) =>
+            {
+                dialogs.On(typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic), d =>
+                {
+                    var owner = Ui.Get<CommonDialog>(d, "owner");
+                    Ui.Get<ComboBox>(owner, "fileNameComboBox").Text = pdf;
+                    Ui.Click(owner, "openSaveButton");
+                });
+                Filter(f, 2);
+                Select(f, 2);
+                SelectMesaj(f, 1);
+                // Held open with no sharing while the upload reads it (Mono keeps share modes too).
+                using (new FileStream(pdf, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                {
+                    Click(f, "b_UploadFile");
+                    Ui.Until(() => dialogs.Messages.Count > 1);
+                }
+                Filter(f, 2);
+                Select(f, 2);
+                Assert.Equal("", SelectMesaj(f, 1)["UploadFileName"]);
+            });
+
+            Assert.StartsWith("Eroare de Upload !", messages[0]);
+            Assert.StartsWith("Documenteul nu a putut fi incarcat!", messages[1]);
             Directory.Delete(folder, true);
         }
 
