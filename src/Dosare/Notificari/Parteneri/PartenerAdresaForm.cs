@@ -43,8 +43,7 @@ namespace RensaVio.Dosare.Notificari.Parteneri
             //Mesaj date
             if (dS_PartenerAdresa.GetPartenerAdresa.Rows.Count == 0) { MessageBox.Show("Nu exista inregistrari ..."); }
             //Filtrare
-            this.Filtrare();
-            this.ValidareControale();
+            this.Filtrare(); this.ValidareControale();
         }
 
         #region Filtrare
@@ -60,27 +59,26 @@ namespace RensaVio.Dosare.Notificari.Parteneri
             else { FilterText = "Extern=0"; }
             //Filtrare
             this.bS_GetPartenerAdresa.Filter = FilterText.Trim();
+            // The rows shown changed, so the row buttons follow: none on an empty filtered list.
+            this.ValidareControale();
         }
         private void b_FaraFiltru_Click(object sender, EventArgs e)
         {
             this.DoarExtern = false;
             this.DoarIntern = false;
             this.Filtrare();
-            this.ValidareControale();
         }
         private void b_DoarExterni_Click(object sender, EventArgs e)
         {
             this.DoarExtern = true;
             this.DoarIntern = false;
             this.Filtrare();
-            this.ValidareControale();
         }
         private void b_DoarInterni_Click(object sender, EventArgs e)
         {
             this.DoarExtern = false;
             this.DoarIntern = true;
             this.Filtrare();
-            this.ValidareControale();
         }
         #endregion
 
