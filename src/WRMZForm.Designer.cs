@@ -96,14 +96,14 @@ namespace RensaVio
             this.b_Autentificare.Name = "b_Autentificare";
             this.b_Autentificare.Size = new System.Drawing.Size(94, 22);
             this.b_Autentificare.Text = "Autentificare";
-            this.b_Autentificare.Click += new System.EventHandler(this.b_Autentificare_Click_1);
+            this.b_Autentificare.Click += new System.EventHandler(this.b_Autentificare_Click);
             // 
             // b_Autorizare
             // 
             this.b_Autorizare.Name = "b_Autorizare";
             this.b_Autorizare.Size = new System.Drawing.Size(170, 22);
             this.b_Autorizare.Text = "Autentificare";
-            this.b_Autorizare.Click += new System.EventHandler(this.b_Autentificare_Click);
+            this.b_Autorizare.Click += new System.EventHandler(this.b_Autorizare_Click);
             // 
             // b_SchimbareParola
             // 

@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Net;
 using System.Net.Http;
 using System.Text;
 using System.Timers;
@@ -30,7 +31,7 @@ namespace RensaVio
 
         public static System.Timers.Timer RefreshTokenTimer;
 
-        private int LoginRezStatusCode = 200;
+        private int LoginRezStatusCode = (int)HttpStatusCode.OK;
 
         /// <summary>
         /// Static, so the list outlives this form instance and is refilled after each successful
@@ -64,7 +65,7 @@ namespace RensaVio
             myStringBuilder.Append(Guid.Empty.ToString());  //IdRemoteUser - nu conteaza
             myStringBuilder.Append("/");
             // "NULL" is sent as a literal path segment, not as an empty value.
-            myStringBuilder.Append("NULL"); ;
+            myStringBuilder.Append("NULL");
 
             WebServiceRequestString = myStringBuilder.ToString();
             try
@@ -74,8 +75,8 @@ namespace RensaVio
                 {
                     try
                     {
-                        var res1 = await res.Content.ReadAsStringAsync();
-                        var deserialized = JsonConvert.DeserializeObject<BatchNoPrefixModel>(res1);
+                        var json = await res.Content.ReadAsStringAsync();
+                        var deserialized = JsonConvert.DeserializeObject<BatchNoPrefixModel>(json);
 
                         batchNoPrefix.IdRemoteUser = deserialized.IdRemoteUser;
                         batchNoPrefix.BatchNo = deserialized.BatchNo;
@@ -92,8 +93,8 @@ namespace RensaVio
                 }
                 else
                 {
-                    var res1 = await res.Content.ReadAsStringAsync();
-                    MessageBox.Show("Eroare! StatusCode: " + res.StatusCode + " Reason: " + res1);
+                    var errMsg = await res.Content.ReadAsStringAsync();
+                    MessageBox.Show("Eroare! StatusCode: " + res.StatusCode + " Reason: " + errMsg);
                 }
 
             }
@@ -105,7 +106,7 @@ namespace RensaVio
 
 
         // Autentificare Utilizator
-        private async void b_Autentificare_Click(object sender, EventArgs e)
+        private async void b_Autorizare_Click(object sender, EventArgs e)
         {
 
             await AutentificareCall();
@@ -145,7 +146,7 @@ namespace RensaVio
                     Program.Autentificat = await LoginProc(username, password);
                     // LoginRezStatusCode is set as a side effect of LoginProc, so this check must
                     // come after the await.
-                    if (LoginRezStatusCode == 404)
+                    if (LoginRezStatusCode == (int)HttpStatusCode.NotFound)
                     {
                         lbl_StareConexiune.Text = "Conexiune Inactiva";
                     }
@@ -200,7 +201,7 @@ namespace RensaVio
                 // path, and a body that does not parse ends in the generic catch below, which
                 // clears the user fields.
                 LoginRezStatusCode = (int)response.StatusCode;
-                if (LoginRezStatusCode != 404)
+                if (LoginRezStatusCode != (int)HttpStatusCode.NotFound)
                 {
                     dynamic modelResult = JsonConvert.DeserializeObject(json);
 
@@ -217,7 +218,7 @@ namespace RensaVio
                     // not from the body. The refresh path reads it from the body field "token"
                     // instead, so the two must stay in step with what the service sends.
                     Program.WSHttpClient.DefaultRequestHeaders.Authorization =
-                        new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", response.Headers.GetValues("Authorization").First().ToString());
+                        new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", response.Headers.GetValues("Authorization").First());
 
                     RetValue = true;
                 }
@@ -241,7 +242,7 @@ namespace RensaVio
                 MessageBox.Show("Eroare de comunicare HTTP\n\n" + hrx.InnerException.Message);
                 // A transport failure is recorded as 404 so the status label shows the connection
                 // as inactive.
-                LoginRezStatusCode = 404;
+                LoginRezStatusCode = (int)HttpStatusCode.NotFound;
             }
             catch (Exception ex)
             {
@@ -400,8 +401,8 @@ namespace RensaVio
                 }
                 else
                 {
-                    var res1 = await res.Content.ReadAsStringAsync();
-                    MessageBox.Show("Eroare in preluarea listei de Operatii\n\n!" + " StatusCode: " + res.StatusCode + " Reason: " + res1);
+                    var errMsg = await res.Content.ReadAsStringAsync();
+                    MessageBox.Show("Eroare in preluarea listei de Operatii\n\n!" + " StatusCode: " + res.StatusCode + " Reason: " + errMsg);
                 }
 
             }
@@ -449,15 +450,15 @@ namespace RensaVio
         {
             if (!IdRemoteUser.Equals(Guid.Empty))
             {
-                using (var Form1 = new LII_Form())
+                using (var LIIListForm = new LII_Form())
                 {
                     // "Inventar" must equal, after trimming, an Operatie value returned by the
                     // service, otherwise the form receives Guid.Empty.
-                    Form1.IdOperatie = GetIdForOperatie("Inventar");
-                    Form1.IdRemoteUser = IdRemoteUser;
-                    Form1.BatchNo = BatchNo;
+                    LIIListForm.IdOperatie = GetIdForOperatie("Inventar");
+                    LIIListForm.IdRemoteUser = IdRemoteUser;
+                    LIIListForm.BatchNo = BatchNo;
 
-                    Form1.ShowDialog(this);
+                    LIIListForm.ShowDialog(this);
                 }
             }
             else
@@ -492,22 +493,22 @@ namespace RensaVio
         {
             if (!IdRemoteUser.Equals(Guid.Empty))
             {
-                using (var Form1 = new NotificareForm())
+                using (var NotificareListForm = new NotificareForm())
                 {
                     // Same lookup rule as for "Inventar"; "Notificare" must match the server's
                     // Operatie text exactly.
-                    Form1.IdOperatie = GetIdForOperatie("Notificare");
-                    Form1.IdRemoteUser = IdRemoteUser;
-                    Form1.BatchNo = BatchNo;
+                    NotificareListForm.IdOperatie = GetIdForOperatie("Notificare");
+                    NotificareListForm.IdRemoteUser = IdRemoteUser;
+                    NotificareListForm.BatchNo = BatchNo;
 
-                    Form1.ShowDialog(this);
+                    NotificareListForm.ShowDialog(this);
                 }
             }
             else
                 MessageBox.Show("User neautentificat !\n\nReancercati autentificarea !", "User neautorizat");
         }
 
-        private void b_Autentificare_Click_1(object sender, EventArgs e)
+        private void b_Autentificare_Click(object sender, EventArgs e)
         {
 
         }
@@ -533,9 +534,9 @@ namespace RensaVio
         private void registruCorespondentaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Unlike the other menu entries, this one does not check for a signed-in user.
-            using (var Form1 = new RensaVio.Dosare.Registru.RegistruPrintForm())
+            using (var RegistruForm = new RensaVio.Dosare.Registru.RegistruPrintForm())
             {
-                Form1.ShowDialog(this);
+                RegistruForm.ShowDialog(this);
             }
         }
     }
