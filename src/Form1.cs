@@ -48,8 +48,8 @@ namespace RensaVio
                 MessageBox.Show("Eroare! StatusCode: " + response.StatusCode + " Reason: " + response.ReasonPhrase);
                 return;
             }
-            MessageBox.Show(authorization.First().ToString());
-            Program.WSHttpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", authorization.First().ToString());
+            MessageBox.Show(authorization.First());
+            Program.WSHttpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", authorization.First());
         }
         private async void b_Auth_Click(object sender, EventArgs e)
         {
@@ -69,17 +69,17 @@ namespace RensaVio
 
         private async Task GetFullTable()
         {
-            HttpResponseMessage resGeting = await Program.WSHttpClient.GetAsync("Table/" + d_TableName.Text.Trim());
-            if (!resGeting.IsSuccessStatusCode)
+            HttpResponseMessage res = await Program.WSHttpClient.GetAsync("Table/" + d_TableName.Text.Trim());
+            if (!res.IsSuccessStatusCode)
             {
-                MessageBox.Show("Eroare! StatusCode: " + resGeting.StatusCode + " Reason: " + resGeting.ReasonPhrase);
+                MessageBox.Show("Eroare! StatusCode: " + res.StatusCode + " Reason: " + res.ReasonPhrase);
                 return;
             }
 
             MessageBox.Show("Transfer Done");
             // Merge with preserveChanges true keeps local edits on rows whose keys match; columns
             // not already in BatchList are dropped because of MissingSchemaAction.Ignore.
-            DataTable response = JsonConvert.DeserializeObject<DataTable>(await resGeting.Content.ReadAsStringAsync());
+            DataTable response = JsonConvert.DeserializeObject<DataTable>(await res.Content.ReadAsStringAsync());
             dSL.BatchList.Merge(response, true, MissingSchemaAction.Ignore);
             dGV_General.DataSource = dSL;
             dGV_General.DataMember = "BatchList";
@@ -87,11 +87,11 @@ namespace RensaVio
 
         private async Task GetDS()
         {
-            HttpResponseMessage resGeting = await Program.WSHttpClient.GetAsync("Table/");
+            HttpResponseMessage res = await Program.WSHttpClient.GetAsync("Table/");
 
-            if (resGeting.IsSuccessStatusCode)
+            if (res.IsSuccessStatusCode)
             {
-                DTOModel rezultDto = JsonConvert.DeserializeObject<DTOModel>(await resGeting.Content.ReadAsStringAsync());
+                DTOModel rezultDto = JsonConvert.DeserializeObject<DTOModel>(await res.Content.ReadAsStringAsync());
 
                 // Read into the form's dSL, which the upper grid shows.
                 StringReader stringReader = new StringReader(rezultDto.DSData);
@@ -101,7 +101,7 @@ namespace RensaVio
             }
             else
             {
-                MessageBox.Show("Eroare! StatusCode: " + resGeting.StatusCode + " Reason: " + resGeting.ReasonPhrase);
+                MessageBox.Show("Eroare! StatusCode: " + res.StatusCode + " Reason: " + res.ReasonPhrase);
             }
         }
 
@@ -244,14 +244,14 @@ namespace RensaVio
 
         private DataTable DataTableFromString(string DT_String)
         {
-            DataSet dSL = new DataSet();
+            DataSet dS = new DataSet();
             DataTable dtResult = new DataTable();
 
             using (StringReader stringReader = new StringReader(DT_String))
             {
-                dSL.ReadXml(stringReader, XmlReadMode.InferSchema);
+                dS.ReadXml(stringReader, XmlReadMode.InferSchema);
                 // Only the first table is returned; an input with no table makes Tables[0] throw.
-                dtResult = dSL.Tables[0];
+                dtResult = dS.Tables[0];
             }
             return dtResult;
         }
@@ -259,8 +259,6 @@ namespace RensaVio
 
         private string ParametersToString()
         {
-            string retStr = string.Empty;
-
             List<ParameterList> parList = new List<ParameterList>();
 
             // Returns the List type's name, not its contents.
@@ -292,15 +290,15 @@ namespace RensaVio
 
             parList.Add(parL);
 
-            HttpResponseMessage resGeting = await Program.WSHttpClient.GetAsync("Values/Ion/Popescu/Adresa");
+            HttpResponseMessage res = await Program.WSHttpClient.GetAsync("Values/Ion/Popescu/Adresa");
 
-            if (resGeting.IsSuccessStatusCode)
+            if (res.IsSuccessStatusCode)
             {
-                string dataResult = await resGeting.Content.ReadAsStringAsync();
+                string dataResult = await res.Content.ReadAsStringAsync();
             }
             else
             {
-                MessageBox.Show("Eroare! StatusCode: " + resGeting.StatusCode + " Reason: " + resGeting.ReasonPhrase);
+                MessageBox.Show("Eroare! StatusCode: " + res.StatusCode + " Reason: " + res.ReasonPhrase);
             }
 
         }
@@ -365,14 +363,14 @@ namespace RensaVio
 
             if(res.IsSuccessStatusCode)
             {
-                var restult = JsonConvert.DeserializeObject<DTOModel>(await res.Content.ReadAsStringAsync());
+                var result = JsonConvert.DeserializeObject<DTOModel>(await res.Content.ReadAsStringAsync());
 
-                DataSet DR = new DataSet();
-                var reader = new StringReader(restult.DSData);
-                DR.ReadXml(reader, XmlReadMode.InferSchema);
+                DataSet dS = new DataSet();
+                var reader = new StringReader(result.DSData);
+                dS.ReadXml(reader, XmlReadMode.InferSchema);
                 // Shown in the upper grid; an answer with no table shows an empty grid.
-                dGV_General.DataSource = DR;
-                dGV_General.DataMember = DR.Tables.Count > 0 ? DR.Tables[0].TableName : string.Empty;
+                dGV_General.DataSource = dS;
+                dGV_General.DataMember = dS.Tables.Count > 0 ? dS.Tables[0].TableName : string.Empty;
             }
             else
             {
