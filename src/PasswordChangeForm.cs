@@ -19,7 +19,7 @@ namespace RensaVio
         }
 
 
-        private async Task UpdateUsers()
+        private async Task UpdatePassword()
         {
             // The old password goes with the new one, so the service changes it only on proof of the
             // current password.
@@ -46,7 +46,7 @@ namespace RensaVio
             DialogResult dR = MessageBox.Show("Confirmati schimbarea parolei ?", "Confirmare operatie", System.Windows.Forms.MessageBoxButtons.OKCancel);
             if (dR == DialogResult.OK)
             {
-                await UpdateUsers();
+                await UpdatePassword();
             }
             Close();
         }

@@ -57,11 +57,8 @@ namespace RensaVio.InitValues
         /// </summary>
         private void SetColumnDefaultValue(DataColumn dc)
         {
-            string DicoDescr = string.Empty;
-
             if (dc.AutoIncrement == false)
             {
-                DicoDescr = dc.ColumnName;
                 switch (dc.DataType.FullName)
                 {
                     case "System.Decimal":
