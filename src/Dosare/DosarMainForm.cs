@@ -150,10 +150,10 @@ namespace RensaVio.Dosare
 
                 if (res.IsSuccessStatusCode)
                 {
-                    MesajTableModel mLOD = JsonConvert.DeserializeObject<MesajTableModel>(await res.Content.ReadAsStringAsync());
+                    MesajTableModel mesajTableModel = JsonConvert.DeserializeObject<MesajTableModel>(await res.Content.ReadAsStringAsync());
                     try
                     {
-                        MesajModelRead(mLOD, dS_Dosar.Mesaj);
+                        MesajModelRead(mesajTableModel, dS_Dosar.Mesaj);
                         RetVal = true;
                     }
                     catch (Exception ex)
