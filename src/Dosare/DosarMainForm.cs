@@ -1330,14 +1330,14 @@ namespace RensaVio.Dosare
                     // The server folder is BatchNo formatted with "N0" plus the trimmed
                     // BatchPrefix. Download rebuilds the same folder the same way, so both must
                     // stay in step or downloads will not find uploaded files.
-                    string sFloder = BatchNo.ToString("N0");
+                    string sFolder = BatchNo.ToString("N0");
                     try
                     {
                         // Read inside the try: a locked or unreadable file is an upload error.
                         byte[] fileBytes = File.ReadAllBytes(FullFileName);
                         FileUploadInputModel fileUploadInputModel = new FileUploadInputModel();
                         fileUploadInputModel.FileName = UploadFileName;
-                        fileUploadInputModel.FolderName = sFloder.Trim() + BatchPrefix.Trim();
+                        fileUploadInputModel.FolderName = sFolder.Trim() + BatchPrefix.Trim();
                         fileUploadInputModel.File = fileBytes;
                         UseWaitCursor = true;
 
