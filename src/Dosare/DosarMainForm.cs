@@ -1157,7 +1157,7 @@ namespace RensaVio.Dosare
                     // Messages not issued by the local user whose view date still has year 9998 or
                     // 1753 count as unseen. The first click stamps today's date and saves the
                     // message through ModificareMesaj, so later clicks skip it.
-                    if (((DateTime)Mesaj["DataVizualizarii"]).Year.Equals(9998) | ((DateTime)Mesaj["DataVizualizarii"]).Year.Equals(1753))
+                    if (((DateTime)Mesaj["DataVizualizarii"]).Year.Equals(DateTimePicker.MaximumDateTime.Year) | ((DateTime)Mesaj["DataVizualizarii"]).Year.Equals(DateTimePicker.MinimumDateTime.Year))
                     {
                         Mesaj["DataVizualizarii"] = DateTime.Now.Date;
                         await ModificareMesaj();
@@ -1545,7 +1545,7 @@ namespace RensaVio.Dosare
                     DateTime Valoare = (DateTime)cell.Value;
                     // Years 1753 and 9998 act as "no date" markers, so the cell shows empty text.
                     // Any other value falls through to the grid's normal formatting.
-                    if (Valoare.Year == 1753 | Valoare.Year == 9998)
+                    if (Valoare.Year == DateTimePicker.MinimumDateTime.Year | Valoare.Year == DateTimePicker.MaximumDateTime.Year)
                     {
                         e.Value = "";
                         e.FormattingApplied = true;
@@ -1583,7 +1583,7 @@ namespace RensaVio.Dosare
                     DateTime Valoare = (DateTime)cell.Value;
                     // Same "no date" rule as the Dosar grid: years 1753 and 9998 show as an empty
                     // cell.
-                    if (Valoare.Year == 1753 | Valoare.Year == 9998)
+                    if (Valoare.Year == DateTimePicker.MinimumDateTime.Year | Valoare.Year == DateTimePicker.MaximumDateTime.Year)
                     {
                         e.Value = "";
                         e.FormattingApplied = true;
