@@ -324,7 +324,7 @@ namespace RensaVio.Dosare
                 // Without a file number the form closes as cancelled.
                 if (this.nrDosar == 0)  // nu am conexiune pt GetNextNrDosar
                 {
-                    (this.b_Anulare).PerformClick();
+                    this.b_Anulare.PerformClick();
                     return;
                 }
             }
@@ -360,11 +360,11 @@ namespace RensaVio.Dosare
             refGNSB.Append(this.d_DataDeschidere.Value.Year.ToString());
             refGNSB.Append(".");
             string batch3 = this.batchNo.ToString().Trim();
-            refGNSB.Append("0".First(), Math.Max(0, 3 - batch3.Length));
+            refGNSB.Append('0', Math.Max(0, 3 - batch3.Length));
             refGNSB.Append(batch3.Trim());
             refGNSB.Append(".");
             string dos3 = this.nrDosar.ToString().Trim();
-            refGNSB.Append("0".First(), Math.Max(0, 3 - dos3.Length));
+            refGNSB.Append('0', Math.Max(0, 3 - dos3.Length));
             refGNSB.Append(dos3.Trim());
             this.refGN = refGNSB.ToString();
         }
