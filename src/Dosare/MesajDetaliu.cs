@@ -113,8 +113,8 @@ namespace RensaVio.Dosare
                 {
                     // On an error status, nrMesaj keeps its previous value and the response body
                     // is shown to the user.
-                    string respCode = await resp.Content.ReadAsStringAsync();
-                    System.Windows.Forms.MessageBox.Show("Eroare! StatusCode: " + resp.StatusCode + " Reason: " + respCode);
+                    string respBody = await resp.Content.ReadAsStringAsync();
+                    System.Windows.Forms.MessageBox.Show("Eroare! StatusCode: " + resp.StatusCode + " Reason: " + respBody);
                 }
             }
             catch (Exception ex)
