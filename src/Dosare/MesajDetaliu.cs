@@ -91,13 +91,13 @@ namespace RensaVio.Dosare
 
             // Builds "Dosar/GetNextNrMesaj/{idDosar}/NULL", relative to the shared client's base
             // address.
-            System.Text.StringBuilder cmdText = new StringBuilder("Dosar/");
-            cmdText.Append("GetNextNrMesaj");
-            cmdText.Append("/");
-            cmdText.Append(idDosar.ToString());
-            cmdText.Append("/");
-            cmdText.Append("NULL");
-            uri = cmdText.ToString();
+            StringBuilder sbUri = new StringBuilder("Dosar/");
+            sbUri.Append("GetNextNrMesaj");
+            sbUri.Append("/");
+            sbUri.Append(idDosar.ToString());
+            sbUri.Append("/");
+            sbUri.Append("NULL");
+            uri = sbUri.ToString();
 
 
             try
