@@ -291,8 +291,7 @@ namespace RensaVio.Dosare
                 if (res.IsSuccessStatusCode)
                 {
                     // The body is read as a bare JSON integer.
-                    int nr = JsonConvert.DeserializeObject<int>(await res.Content.ReadAsStringAsync());
-                    this.nrDosar = nr;
+                    this.nrDosar = JsonConvert.DeserializeObject<int>(await res.Content.ReadAsStringAsync());
                 }
                 else
                 {

@@ -106,8 +106,7 @@ namespace RensaVio.Dosare
                 if (resp.IsSuccessStatusCode)
                 {
                     // A success response carries the number as a bare JSON integer.
-                    int jRet = JsonConvert.DeserializeObject<int>(await resp.Content.ReadAsStringAsync());
-                    nrMesaj = jRet;
+                    nrMesaj = JsonConvert.DeserializeObject<int>(await resp.Content.ReadAsStringAsync());
                 }
                 else
                 {
