@@ -103,18 +103,16 @@ namespace RensaVio.Dosare.InformareLunara
             dT.Rows.Clear();
             DataRow dtRow;
 
-            InformarePrintModel informarePrintModel = new InformarePrintModel();
             PropertyInfo[] informarePrintModelPropInfo = typeof(InformarePrintModel).GetProperties();
 
             foreach (InformarePrintModel row in data)
             {
-                informarePrintModel = row;
                 dtRow = dT.NewRow();
                 // for each property in the class definition 
                 foreach (PropertyInfo propInfo in informarePrintModelPropInfo)
                 {
                     // assign the column the value of the property with the same name
-                    dtRow[propInfo.Name] = propInfo.GetValue(informarePrintModel);
+                    dtRow[propInfo.Name] = propInfo.GetValue(row);
                 }
                 dT.Rows.Add(dtRow);
             }
