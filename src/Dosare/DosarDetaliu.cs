@@ -291,8 +291,7 @@ namespace RensaVio.Dosare
                 if (res.IsSuccessStatusCode)
                 {
                     // The body is read as a bare JSON integer.
-                    int nr = JsonConvert.DeserializeObject<int>(await res.Content.ReadAsStringAsync());
-                    this.nrDosar = nr;
+                    this.nrDosar = JsonConvert.DeserializeObject<int>(await res.Content.ReadAsStringAsync());
                 }
                 else
                 {
@@ -324,7 +323,7 @@ namespace RensaVio.Dosare
                 // Without a file number the form closes as cancelled.
                 if (this.nrDosar == 0)  // nu am conexiune pt GetNextNrDosar
                 {
-                    (this.b_Anulare).PerformClick();
+                    this.b_Anulare.PerformClick();
                     return;
                 }
             }
@@ -360,11 +359,11 @@ namespace RensaVio.Dosare
             refGNSB.Append(this.d_DataDeschidere.Value.Year.ToString());
             refGNSB.Append(".");
             string batch3 = this.batchNo.ToString().Trim();
-            refGNSB.Append("0".First(), Math.Max(0, 3 - batch3.Length));
+            refGNSB.Append('0', Math.Max(0, 3 - batch3.Length));
             refGNSB.Append(batch3.Trim());
             refGNSB.Append(".");
             string dos3 = this.nrDosar.ToString().Trim();
-            refGNSB.Append("0".First(), Math.Max(0, 3 - dos3.Length));
+            refGNSB.Append('0', Math.Max(0, 3 - dos3.Length));
             refGNSB.Append(dos3.Trim());
             this.refGN = refGNSB.ToString();
         }

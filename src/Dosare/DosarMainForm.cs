@@ -150,10 +150,10 @@ namespace RensaVio.Dosare
 
                 if (res.IsSuccessStatusCode)
                 {
-                    MesajTableModel mLOD = JsonConvert.DeserializeObject<MesajTableModel>(await res.Content.ReadAsStringAsync());
+                    MesajTableModel mesajTableModel = JsonConvert.DeserializeObject<MesajTableModel>(await res.Content.ReadAsStringAsync());
                     try
                     {
-                        MesajModelRead(mLOD, dS_Dosar.Mesaj);
+                        MesajModelRead(mesajTableModel, dS_Dosar.Mesaj);
                         RetVal = true;
                     }
                     catch (Exception ex)
@@ -1157,7 +1157,7 @@ namespace RensaVio.Dosare
                     // Messages not issued by the local user whose view date still has year 9998 or
                     // 1753 count as unseen. The first click stamps today's date and saves the
                     // message through ModificareMesaj, so later clicks skip it.
-                    if (((DateTime)Mesaj["DataVizualizarii"]).Year.Equals(9998) | ((DateTime)Mesaj["DataVizualizarii"]).Year.Equals(1753))
+                    if (((DateTime)Mesaj["DataVizualizarii"]).Year.Equals(DateTimePicker.MaximumDateTime.Year) | ((DateTime)Mesaj["DataVizualizarii"]).Year.Equals(DateTimePicker.MinimumDateTime.Year))
                     {
                         Mesaj["DataVizualizarii"] = DateTime.Now.Date;
                         await ModificareMesaj();
@@ -1330,14 +1330,14 @@ namespace RensaVio.Dosare
                     // The server folder is BatchNo formatted with "N0" plus the trimmed
                     // BatchPrefix. Download rebuilds the same folder the same way, so both must
                     // stay in step or downloads will not find uploaded files.
-                    string sFloder = BatchNo.ToString("N0");
+                    string sFolder = BatchNo.ToString("N0");
                     try
                     {
                         // Read inside the try: a locked or unreadable file is an upload error.
                         byte[] fileBytes = File.ReadAllBytes(FullFileName);
                         FileUploadInputModel fileUploadInputModel = new FileUploadInputModel();
                         fileUploadInputModel.FileName = UploadFileName;
-                        fileUploadInputModel.FolderName = sFloder.Trim() + BatchPrefix.Trim();
+                        fileUploadInputModel.FolderName = sFolder.Trim() + BatchPrefix.Trim();
                         fileUploadInputModel.File = fileBytes;
                         UseWaitCursor = true;
 
@@ -1545,7 +1545,7 @@ namespace RensaVio.Dosare
                     DateTime Valoare = (DateTime)cell.Value;
                     // Years 1753 and 9998 act as "no date" markers, so the cell shows empty text.
                     // Any other value falls through to the grid's normal formatting.
-                    if (Valoare.Year == 1753 | Valoare.Year == 9998)
+                    if (Valoare.Year == DateTimePicker.MinimumDateTime.Year | Valoare.Year == DateTimePicker.MaximumDateTime.Year)
                     {
                         e.Value = "";
                         e.FormattingApplied = true;
@@ -1583,7 +1583,7 @@ namespace RensaVio.Dosare
                     DateTime Valoare = (DateTime)cell.Value;
                     // Same "no date" rule as the Dosar grid: years 1753 and 9998 show as an empty
                     // cell.
-                    if (Valoare.Year == 1753 | Valoare.Year == 9998)
+                    if (Valoare.Year == DateTimePicker.MinimumDateTime.Year | Valoare.Year == DateTimePicker.MaximumDateTime.Year)
                     {
                         e.Value = "";
                         e.FormattingApplied = true;

@@ -91,13 +91,13 @@ namespace RensaVio.Dosare
 
             // Builds "Dosar/GetNextNrMesaj/{idDosar}/NULL", relative to the shared client's base
             // address.
-            System.Text.StringBuilder cmdText = new StringBuilder("Dosar/");
-            cmdText.Append("GetNextNrMesaj");
-            cmdText.Append("/");
-            cmdText.Append(idDosar.ToString());
-            cmdText.Append("/");
-            cmdText.Append("NULL");
-            uri = cmdText.ToString();
+            StringBuilder sbUri = new StringBuilder("Dosar/");
+            sbUri.Append("GetNextNrMesaj");
+            sbUri.Append("/");
+            sbUri.Append(idDosar.ToString());
+            sbUri.Append("/");
+            sbUri.Append("NULL");
+            uri = sbUri.ToString();
 
 
             try
@@ -106,15 +106,14 @@ namespace RensaVio.Dosare
                 if (resp.IsSuccessStatusCode)
                 {
                     // A success response carries the number as a bare JSON integer.
-                    int jRet = JsonConvert.DeserializeObject<int>(await resp.Content.ReadAsStringAsync());
-                    nrMesaj = jRet;
+                    nrMesaj = JsonConvert.DeserializeObject<int>(await resp.Content.ReadAsStringAsync());
                 }
                 else
                 {
                     // On an error status, nrMesaj keeps its previous value and the response body
                     // is shown to the user.
-                    string respCode = await resp.Content.ReadAsStringAsync();
-                    System.Windows.Forms.MessageBox.Show("Eroare! StatusCode: " + resp.StatusCode + " Reason: " + respCode);
+                    string respBody = await resp.Content.ReadAsStringAsync();
+                    System.Windows.Forms.MessageBox.Show("Eroare! StatusCode: " + resp.StatusCode + " Reason: " + respBody);
                 }
             }
             catch (Exception ex)
