@@ -221,7 +221,7 @@ namespace RensaVio.Dosare.LII
                     {
                         // The whole table is cleared and rebuilt from the response, so any unsaved
                         // local row is lost on refresh.
-                        this.LII_HeaderModelRead(data, (DataTable)this.dS_LII.LII_Header);
+                        this.LII_HeaderModelRead(data, this.dS_LII.LII_Header);
                     }
                     catch (Exception ex)
                     {
@@ -412,17 +412,17 @@ namespace RensaVio.Dosare.LII
             DataRowView dataRowView = (DataRowView)this.bS_LII_Header.AddNew();
             // Under Mono AddNew leaves Current where it was; EndEdit below commits Current.
             this.bS_LII_Header.Position = this.bS_LII_Header.IndexOf(dataRowView);
-            dataRowView["IdLII_Header"]   = (object)Guid.NewGuid();
-            dataRowView["IdRemoteUser"]   = (object)this.idRemoteUser;
-            dataRowView["IdDosar"]        = (object)Guid.NewGuid();
-            dataRowView["Holder"]         = (object)this.holder.Trim();
-            dataRowView["BatchNo"]        = (object)this.batchNo;
-            dataRowView["Data"]           = (object)DateTime.Now.Date;
-            dataRowView["PIT"]            = (object)false;
-            dataRowView["Responsabil"]    = (object)String.Empty;
-            dataRowView["HasRecords"]     = (object)false;
-            dataRowView["Validat"]        = (object)false;
-            dataRowView["PreluatWRMZ"]    = (object)false;
+            dataRowView["IdLII_Header"]   = Guid.NewGuid();
+            dataRowView["IdRemoteUser"]   = this.idRemoteUser;
+            dataRowView["IdDosar"]        = Guid.NewGuid();
+            dataRowView["Holder"]         = this.holder.Trim();
+            dataRowView["BatchNo"]        = this.batchNo;
+            dataRowView["Data"]           = DateTime.Now.Date;
+            dataRowView["PIT"]            = false;
+            dataRowView["Responsabil"]    = String.Empty;
+            dataRowView["HasRecords"]     = false;
+            dataRowView["Validat"]        = false;
+            dataRowView["PreluatWRMZ"]    = false;
             using (LII_HeaderForm miForm = new LII_HeaderForm())
             {
                 miForm.Adaugare       =  true;
@@ -439,9 +439,9 @@ namespace RensaVio.Dosare.LII
                 // pending row is removed and the table rolled back.
                 if (miForm.NrDosar > 0)
                 {
-                    dataRowView["Data"]        = (Object) miForm.Data.Date;
-                    dataRowView["PIT"]         = (Object) miForm.PIT;
-                    dataRowView["Responsabil"] = (Object) miForm.Responsabil.Trim();
+                    dataRowView["Data"]        = miForm.Data.Date;
+                    dataRowView["PIT"]         = miForm.PIT;
+                    dataRowView["Responsabil"] = miForm.Responsabil.Trim();
 
                     this.bS_LII_Header.EndEdit();
                     // AcceptChanges marks the new row as unchanged, as it was stored by the dialog
@@ -477,9 +477,9 @@ namespace RensaVio.Dosare.LII
                 miForm.ShowDialog(this);
                 if (miForm.ModificareConfirmata == true)
                 {
-                    dataRowView["Data"]        = (object)miForm.Data.Date;
-                    dataRowView["PIT"]         = (object)miForm.PIT;
-                    dataRowView["Responsabil"] = (object)miForm.Responsabil.Trim();
+                    dataRowView["Data"]        = miForm.Data.Date;
+                    dataRowView["PIT"]         = miForm.PIT;
+                    dataRowView["Responsabil"] = miForm.Responsabil.Trim();
                     // Local row values are already changed before the save; CancelEdit restores
                     // them if the server refuses.
                     bool isOkSave = await ModificareLII_Header(dataRowView);
@@ -643,14 +643,14 @@ namespace RensaVio.Dosare.LII
                 DataRowView getRow = (DataRowView)this.bS_LII_Header.Current;
                 // The case file is opened only when a remote user id has been set on this form;
                 // otherwise the user is told to log in again.
-                if (!((Guid)this.idRemoteUser).Equals(Guid.Empty))
+                if (!this.idRemoteUser.Equals(Guid.Empty))
                 {
                     DosareForm.F_IdDosar = (Guid)getRow["IdDosar"];
                     DosareForm.ShowDialog(this);
 
                     // The validation state chosen in the case-file form is written back to the row
                     // so it is repainted and locked for editing without a refresh.
-                    getRow["Validat"] = (object)DosareForm.Validat;
+                    getRow["Validat"] = DosareForm.Validat;
                     getRow.EndEdit();
                     return;
                 }
