@@ -265,18 +265,16 @@ namespace RensaVio.Dosare.LII
             // AvertizareFiltru then reports.
             dT.Rows.Clear();
             DataRow getRow;
-            LIIHeaderModel row = new LIIHeaderModel();
             PropertyInfo[] properties = typeof(LIIHeaderModel).GetProperties();
             foreach (var item in data)
             {
-                row = item;
                 getRow = dT.NewRow();
                 foreach (PropertyInfo ModelProperty in properties)
                 {
                     // Each model property is copied into the column of the same name, so every
                     // public property of LIIHeaderModel needs a matching column in the table, or
                     // the indexer throws.
-                    getRow[ModelProperty.Name] = ModelProperty.GetValue(row);
+                    getRow[ModelProperty.Name] = ModelProperty.GetValue(item);
                 }
                 dT.Rows.Add(getRow);
             }
@@ -506,7 +504,7 @@ namespace RensaVio.Dosare.LII
                 #region Api Put Client
                 String url = String.Empty;
 
-                url = new StringBuilder("LII/Header").ToString();
+                url = "LII/Header";
                 List<LIIHeaderModel> dataRows = new List<LIIHeaderModel>();
                 LIIHeaderModel row            = new LIIHeaderModel();
                 row.IdLII_Header              = (Guid)  dataRow["IdLII_Header"];
