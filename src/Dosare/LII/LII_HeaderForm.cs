@@ -73,7 +73,7 @@ namespace RensaVio.Dosare.LII
         {
             // 1753 and 9998 are the years of the DateTimePicker minimum and maximum used as field
             // defaults; either one means no date was set, so today's date is shown instead.
-            if ((data.Year != 1753) && (data.Year != 9998))
+            if ((data.Year != DateTimePicker.MinimumDateTime.Year) && (data.Year != DateTimePicker.MaximumDateTime.Year))
             {
                 this.d_Data.Value = data.Date;
             }
