@@ -140,9 +140,6 @@ namespace RensaVio.Dosare.LII
                 // The wait cursor is cleared in finally so it is restored even when the request
                 // throws.
                 this.UseWaitCursor = true;
-                string urlString = String.Empty;
-                StringBuilder sb = new StringBuilder("LII/Header");
-                urlString = sb.ToString();
 
                 List<LIIHeaderModel> lH = new List<LIIHeaderModel>();
                 LIIHeaderModel mH = new LIIHeaderModel();
@@ -166,7 +163,7 @@ namespace RensaVio.Dosare.LII
                 // The service receives a one-element JSON array, not a single object.
                 var jsonInString = JsonConvert.SerializeObject(lH);
                 var request = new StringContent(jsonInString, Encoding.UTF8, "application/json");
-                var url = urlString;
+                var url = "LII/Header";
                 HttpResponseMessage res = await Program.WSHttpClient.PostAsync(url, request);
                 if (res.IsSuccessStatusCode)
                 {
@@ -217,9 +214,6 @@ namespace RensaVio.Dosare.LII
             try
             {
                 this.UseWaitCursor = true;
-                string urlString = String.Empty;
-                StringBuilder sb = new StringBuilder("Dosar/AutoNr");
-                urlString = sb.ToString();
 
                 List<DosarRowAutoNrModel> lDl = new List<DosarRowAutoNrModel>();
                 DosarRowAutoNrModel mDl = new DosarRowAutoNrModel();
@@ -242,8 +236,8 @@ namespace RensaVio.Dosare.LII
                 HttpResponseMessage res = await Program.WSHttpClient.PostAsync(url, request);
                 if (res.IsSuccessStatusCode)
                 {
-                    var conn = await res.Content.ReadAsStringAsync();
-                    var ret = JsonConvert.DeserializeObject(conn);
+                    var body = await res.Content.ReadAsStringAsync();
+                    var ret = JsonConvert.DeserializeObject(body);
                     if (ret == null)
                     {
                         RetVal = 0;
