@@ -1320,7 +1320,7 @@ namespace RensaVio.Dosare.LII
         {
             bool RetValue = false;
             int nrCrtPrev = 0;
-            Guid IdOperationDetails = Guid.Empty;
+            Guid idLII_Date = Guid.Empty;
             bool ReactualizareNr = false;
 
             if (Instalatie)  // Cazul editare instalatie
@@ -1343,7 +1343,7 @@ namespace RensaVio.Dosare.LII
                     // Saved before the dialog opens because the dialog's values are copied back
                     // into this same row.
                     nrCrtPrev = (int)dRV["NrCrt"];
-                    IdOperationDetails = (Guid)dRV["IdLII_Date"];
+                    idLII_Date = (Guid)dRV["IdLII_Date"];
 
                     TransferDataRows(editDataRow, LIDR_F.RecordRow);
 
@@ -1357,7 +1357,7 @@ namespace RensaVio.Dosare.LII
                         {
                             // Daca schimba datele GRID de status trebuie sortat !
                             ReactualizareNr = true;
-                            ReactualizareNrCrt(IdOperationDetails, (int)editDataRow["NrCrt"], nrCrtPrev);
+                            ReactualizareNrCrt(idLII_Date, (int)editDataRow["NrCrt"], nrCrtPrev);
                         }
 
                         try
@@ -1441,7 +1441,7 @@ namespace RensaVio.Dosare.LII
                     DataRowView dRV = (DataRowView)bS_LII_Date.Current;
                     DataRow editDataRow = dRV.Row;
                     nrCrtPrev = (int)dRV["NrCrt"];
-                    IdOperationDetails = (Guid)dRV["IdLII_Date"];
+                    idLII_Date = (Guid)dRV["IdLII_Date"];
 
                     TransferDataRows(editDataRow, LIDCR_F.RecordRow);
 
@@ -1453,7 +1453,7 @@ namespace RensaVio.Dosare.LII
                         {
                             // Daca schimba datele GRID de status trebuie sortat !
                             ReactualizareNr = true;
-                            ReactualizareNrCrt(IdOperationDetails, (int)editDataRow["NrCrt"], nrCrtPrev);
+                            ReactualizareNrCrt(idLII_Date, (int)editDataRow["NrCrt"], nrCrtPrev);
                         }
 
                         try
