@@ -260,17 +260,15 @@ namespace RensaVio.Dosare.LII
             dT.Rows.Clear();
 
             DataRow dataRow = null;
-            LIIDateModel item = new LIIDateModel();
-            PropertyInfo[] myPropertyInfo = typeof(LIIDateModel).GetProperties();
+            PropertyInfo[] properties = typeof(LIIDateModel).GetProperties();
 
-            foreach (LIIDateModel it in data)
+            foreach (LIIDateModel item in data)
             {
-                item = it;
                 dataRow = dT.NewRow();
 
-                foreach (PropertyInfo iT in myPropertyInfo)
+                foreach (PropertyInfo property in properties)
                 {
-                    dataRow[iT.Name] = iT.GetValue(item);
+                    dataRow[property.Name] = property.GetValue(item);
                 }
 
                 dT.Rows.Add(dataRow);
@@ -291,11 +289,11 @@ namespace RensaVio.Dosare.LII
             // SetValue throw, and the save ends in the caller's catch.
             DataRow dataRow = dRV.Row;
             LIIDateModel item = new LIIDateModel();
-            PropertyInfo[] myPropertyInfo = typeof(LIIDateModel).GetProperties();
+            PropertyInfo[] properties = typeof(LIIDateModel).GetProperties();
 
-            foreach (PropertyInfo iT in myPropertyInfo)
+            foreach (PropertyInfo property in properties)
             {
-                iT.SetValue(item, dataRow[iT.Name]);
+                property.SetValue(item, dataRow[property.Name]);
             }
 
             data.Add(item);
