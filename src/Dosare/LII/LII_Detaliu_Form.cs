@@ -1056,7 +1056,7 @@ namespace RensaVio.Dosare.LII
                             UseWaitCursor = true;
                             string requestUri = string.Empty;
 
-                            requestUri = new StringBuilder("LII/Date").ToString();
+                            requestUri = "LII/Date";
 
                             List<LIIDateModel> addData = new List<LIIDateModel>();
                             LII_DateModelWrite(addData, dRV);
@@ -1176,7 +1176,7 @@ namespace RensaVio.Dosare.LII
                             UseWaitCursor = true;
                             string requestUri = string.Empty;
 
-                            requestUri = new StringBuilder("LII/Date").ToString();
+                            requestUri = "LII/Date";
 
                             List<LIIDateModel> addData = new List<LIIDateModel>();
                             LII_DateModelWrite(addData, dRV);
@@ -1363,7 +1363,7 @@ namespace RensaVio.Dosare.LII
                             UseWaitCursor = true;
                             string requestUri = string.Empty;
 
-                            requestUri = new StringBuilder("LII/Date").ToString();
+                            requestUri = "LII/Date";
 
 
                             // La Modificare se trimit numai datele modificate
@@ -1459,7 +1459,7 @@ namespace RensaVio.Dosare.LII
                             UseWaitCursor = true;
                             string requestUri = string.Empty;
 
-                            requestUri = new StringBuilder("LII/Date").ToString();
+                            requestUri = "LII/Date";
 
                             // La Modificare se trimit numai datele modificate
                             List<LIIDateModel> changeData = new List<LIIDateModel>();
@@ -1883,7 +1883,7 @@ namespace RensaVio.Dosare.LII
                 UseWaitCursor = true;
                 string requestUri = string.Empty;
 
-                requestUri = new StringBuilder("LII/Date").ToString();
+                requestUri = "LII/Date";
 
                 List<LIIDateModel> changeData = new List<LIIDateModel>();
 
