@@ -14,7 +14,7 @@ using RensaVio.Models;
 namespace RensaVio.Dosare.LII
 {
     /// <summary>
-    /// Class LII_Detalii_Form - Afiseaza Inventarul LII / PIL
+    /// Class LII_Detaliu_Form - Afiseaza Inventarul LII / PIL
     /// </summary>
     public partial class LII_Detaliu_Form : Form
     {
@@ -243,9 +243,9 @@ namespace RensaVio.Dosare.LII
         }
 
         /// <summary>
-        /// Transforma data din LII_DateModel in LII_Date DataRow
+        /// Transforma data din LIIDateModel in LII_Date DataRow
         /// </summary>
-        /// <param name="data"> List < LII_DateModel > </param>
+        /// <param name="data"> List < LIIDateModel > </param>
         /// <param name="dT"> LII_Date </param>
         /// <returns></returns>
         private bool LII_DateModelRead(List<LIIDateModel> data, System.Data.DataTable dT)
