@@ -107,8 +107,8 @@ namespace RensaVio.Dosare.LII
                 if (httpResponseMessage.IsSuccessStatusCode)
                 {
                     var json = await httpResponseMessage.Content.ReadAsStringAsync();
-                    var strList = JsonConvert.DeserializeObject<List<LIIDateModel>>(json);
-                    foreach (LIIDateModel item in strList)
+                    var linii = JsonConvert.DeserializeObject<List<LIIDateModel>>(json);
+                    foreach (LIIDateModel item in linii)
                     {
                         DataRow dR = RandComparare(item.Batch.Trim(), item.BatchLocationCode.Trim());
                         dR["Items" + Inventar] = (decimal)dR["Items" + Inventar] + item.Items;
@@ -124,11 +124,11 @@ namespace RensaVio.Dosare.LII
                     MessageBox.Show("Eroare! StatusCode: " + httpResponseMessage.StatusCode + " Reason: " + err_message);
                 }
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
                 UseWaitCursor = false;
                 dS_LII.LII_Comparare.RejectChanges();
-                MessageBox.Show("Eroare locala de actualizare a datelor \n\n" + ex2.Message);
+                MessageBox.Show("Eroare locala de actualizare a datelor \n\n" + ex.Message);
             }
             finally
             {

@@ -116,8 +116,8 @@ namespace RensaVio.Dosare.LII
                 if (httpResponseMessage.IsSuccessStatusCode)
                 {
                     var json = await httpResponseMessage.Content.ReadAsStringAsync();
-                    var strList = JsonConvert.DeserializeObject<List<LIIDateModel>>(json);
-                    this.LII_DateModelRead(strList, dS_LII.LII_Date);
+                    var linii = JsonConvert.DeserializeObject<List<LIIDateModel>>(json);
+                    this.LII_DateModelRead(linii, dS_LII.LII_Date);
                     dS_LII.LII_Date.AcceptChanges();
                     RetValue = true;
                 }
@@ -128,11 +128,11 @@ namespace RensaVio.Dosare.LII
                     MessageBox.Show("Eroare! StatusCode: " + httpResponseMessage.StatusCode + " Reason: " + err_message);
                 }
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
                 UseWaitCursor = false;
                 dS_LII.LII_Date.RejectChanges();
-                MessageBox.Show("Eroare locala de actualizare a datelor \n\n" + ex2.Message);
+                MessageBox.Show("Eroare locala de actualizare a datelor \n\n" + ex.Message);
             }
             finally
             {
@@ -149,13 +149,13 @@ namespace RensaVio.Dosare.LII
             bool RetValue = true;
             dT.Rows.Clear();
             DataRow dr;
-            PropertyInfo[] piArr = typeof(LIIDateModel).GetProperties();
+            PropertyInfo[] properties = typeof(LIIDateModel).GetProperties();
             foreach (var item in data)
             {
                 dr = dT.NewRow();
-                foreach (PropertyInfo piItem in piArr)
+                foreach (PropertyInfo property in properties)
                 {
-                    dr[piItem.Name] = piItem.GetValue(item);
+                    dr[property.Name] = property.GetValue(item);
                 }
                 dT.Rows.Add(dr);
             }
