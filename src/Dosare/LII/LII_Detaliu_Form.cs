@@ -14,7 +14,7 @@ using RensaVio.Models;
 namespace RensaVio.Dosare.LII
 {
     /// <summary>
-    /// Class LII_Detalii_Form - Afiseaza Inventarul LII / PIL
+    /// Class LII_Detaliu_Form - Afiseaza Inventarul LII / PIL
     /// </summary>
     public partial class LII_Detaliu_Form : Form
     {
@@ -243,9 +243,9 @@ namespace RensaVio.Dosare.LII
         }
 
         /// <summary>
-        /// Transforma data din LII_DateModel in LII_Date DataRow
+        /// Transforma data din LIIDateModel in LII_Date DataRow
         /// </summary>
-        /// <param name="data"> List < LII_DateModel > </param>
+        /// <param name="data"> List < LIIDateModel > </param>
         /// <param name="dT"> LII_Date </param>
         /// <returns></returns>
         private bool LII_DateModelRead(List<LIIDateModel> data, System.Data.DataTable dT)
@@ -260,17 +260,15 @@ namespace RensaVio.Dosare.LII
             dT.Rows.Clear();
 
             DataRow dataRow = null;
-            LIIDateModel item = new LIIDateModel();
-            PropertyInfo[] myPropertyInfo = typeof(LIIDateModel).GetProperties();
+            PropertyInfo[] properties = typeof(LIIDateModel).GetProperties();
 
-            foreach (LIIDateModel it in data)
+            foreach (LIIDateModel item in data)
             {
-                item = it;
                 dataRow = dT.NewRow();
 
-                foreach (PropertyInfo iT in myPropertyInfo)
+                foreach (PropertyInfo property in properties)
                 {
-                    dataRow[iT.Name] = iT.GetValue(item);
+                    dataRow[property.Name] = property.GetValue(item);
                 }
 
                 dT.Rows.Add(dataRow);
@@ -291,11 +289,11 @@ namespace RensaVio.Dosare.LII
             // SetValue throw, and the save ends in the caller's catch.
             DataRow dataRow = dRV.Row;
             LIIDateModel item = new LIIDateModel();
-            PropertyInfo[] myPropertyInfo = typeof(LIIDateModel).GetProperties();
+            PropertyInfo[] properties = typeof(LIIDateModel).GetProperties();
 
-            foreach (PropertyInfo iT in myPropertyInfo)
+            foreach (PropertyInfo property in properties)
             {
-                iT.SetValue(item, dataRow[iT.Name]);
+                property.SetValue(item, dataRow[property.Name]);
             }
 
             data.Add(item);
@@ -1058,7 +1056,7 @@ namespace RensaVio.Dosare.LII
                             UseWaitCursor = true;
                             string requestUri = string.Empty;
 
-                            requestUri = new StringBuilder("LII/Date").ToString();
+                            requestUri = "LII/Date";
 
                             List<LIIDateModel> addData = new List<LIIDateModel>();
                             LII_DateModelWrite(addData, dRV);
@@ -1178,7 +1176,7 @@ namespace RensaVio.Dosare.LII
                             UseWaitCursor = true;
                             string requestUri = string.Empty;
 
-                            requestUri = new StringBuilder("LII/Date").ToString();
+                            requestUri = "LII/Date";
 
                             List<LIIDateModel> addData = new List<LIIDateModel>();
                             LII_DateModelWrite(addData, dRV);
@@ -1320,7 +1318,7 @@ namespace RensaVio.Dosare.LII
         {
             bool RetValue = false;
             int nrCrtPrev = 0;
-            Guid IdOperationDetails = Guid.Empty;
+            Guid idLII_Date = Guid.Empty;
             bool ReactualizareNr = false;
 
             if (Instalatie)  // Cazul editare instalatie
@@ -1343,7 +1341,7 @@ namespace RensaVio.Dosare.LII
                     // Saved before the dialog opens because the dialog's values are copied back
                     // into this same row.
                     nrCrtPrev = (int)dRV["NrCrt"];
-                    IdOperationDetails = (Guid)dRV["IdLII_Date"];
+                    idLII_Date = (Guid)dRV["IdLII_Date"];
 
                     TransferDataRows(editDataRow, LIDR_F.RecordRow);
 
@@ -1357,7 +1355,7 @@ namespace RensaVio.Dosare.LII
                         {
                             // Daca schimba datele GRID de status trebuie sortat !
                             ReactualizareNr = true;
-                            ReactualizareNrCrt(IdOperationDetails, (int)editDataRow["NrCrt"], nrCrtPrev);
+                            ReactualizareNrCrt(idLII_Date, (int)editDataRow["NrCrt"], nrCrtPrev);
                         }
 
                         try
@@ -1365,7 +1363,7 @@ namespace RensaVio.Dosare.LII
                             UseWaitCursor = true;
                             string requestUri = string.Empty;
 
-                            requestUri = new StringBuilder("LII/Date").ToString();
+                            requestUri = "LII/Date";
 
 
                             // La Modificare se trimit numai datele modificate
@@ -1441,7 +1439,7 @@ namespace RensaVio.Dosare.LII
                     DataRowView dRV = (DataRowView)bS_LII_Date.Current;
                     DataRow editDataRow = dRV.Row;
                     nrCrtPrev = (int)dRV["NrCrt"];
-                    IdOperationDetails = (Guid)dRV["IdLII_Date"];
+                    idLII_Date = (Guid)dRV["IdLII_Date"];
 
                     TransferDataRows(editDataRow, LIDCR_F.RecordRow);
 
@@ -1453,7 +1451,7 @@ namespace RensaVio.Dosare.LII
                         {
                             // Daca schimba datele GRID de status trebuie sortat !
                             ReactualizareNr = true;
-                            ReactualizareNrCrt(IdOperationDetails, (int)editDataRow["NrCrt"], nrCrtPrev);
+                            ReactualizareNrCrt(idLII_Date, (int)editDataRow["NrCrt"], nrCrtPrev);
                         }
 
                         try
@@ -1461,7 +1459,7 @@ namespace RensaVio.Dosare.LII
                             UseWaitCursor = true;
                             string requestUri = string.Empty;
 
-                            requestUri = new StringBuilder("LII/Date").ToString();
+                            requestUri = "LII/Date";
 
                             // La Modificare se trimit numai datele modificate
                             List<LIIDateModel> changeData = new List<LIIDateModel>();
@@ -1885,7 +1883,7 @@ namespace RensaVio.Dosare.LII
                 UseWaitCursor = true;
                 string requestUri = string.Empty;
 
-                requestUri = new StringBuilder("LII/Date").ToString();
+                requestUri = "LII/Date";
 
                 List<LIIDateModel> changeData = new List<LIIDateModel>();
 
