@@ -502,7 +502,7 @@ namespace RensaVio.Dosare.Notificari
 			this.b_TiparireFormatCNCAN.Name = "b_TiparireFormatCNCAN";
 			this.b_TiparireFormatCNCAN.Size = new System.Drawing.Size(214, 22);
 			this.b_TiparireFormatCNCAN.Text = "Format CNCAN";
-			this.b_TiparireFormatCNCAN.Click += new System.EventHandler(this.b_Tiparire_Click);
+			this.b_TiparireFormatCNCAN.Click += new System.EventHandler(this.b_TiparireFormatCNCAN_Click);
 			// 
 			// b_TiparireAntetWord
 			// 

@@ -878,7 +878,7 @@ namespace RensaVio.Dosare.Notificari
 			}
 		}
 
-		private void b_Tiparire_Click(object sender, EventArgs e)
+		private void b_TiparireFormatCNCAN_Click(object sender, EventArgs e)
 		{
 			PrintNotificare(true);
 		}
