@@ -669,7 +669,7 @@ namespace RensaVio.Dosare.Notificari
 			// The mirror takes the next number after the source. Example: with a highest existing
 			// line of 4, the source gets 5 and the mirror 6, unless the number was changed in the
 			// dialog.
-			dRV_Destinatie["LineNumber"] = (decimal)dRV_Sursa["Linenumber"] + Decimal.One;
+			dRV_Destinatie["LineNumber"] = (decimal)dRV_Sursa["LineNumber"] + Decimal.One;
 		}
 
 		private async void b_Modificare_Click(object sender, EventArgs e)

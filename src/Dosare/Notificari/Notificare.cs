@@ -1090,7 +1090,7 @@ namespace RensaVio.Dosare.Notificari
                     d_R_Localitate.Text = (string)dr_PartenerAdresa["Localitate"];
                     d_R_Comuna.Text = (string)dr_PartenerAdresa["Comuna"];
                     d_R_Sat.Text = (string)dr_PartenerAdresa["Sat"];
-                    d_R_Adresa.Text = (string)dr_PartenerAdresa["AdResa"];
+                    d_R_Adresa.Text = (string)dr_PartenerAdresa["Adresa"];
                     d_R_Telefon.Text = (string)dr_PartenerAdresa["Telefon"];
                     d_R_Fax.Text = (string)dr_PartenerAdresa["Fax"];
                     d_R_email.Text = (string)dr_PartenerAdresa["email"];
