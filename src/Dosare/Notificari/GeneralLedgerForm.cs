@@ -133,16 +133,16 @@ namespace RensaVio.Dosare.Notificari
 			}
 		}
 
-		private string r_batchLocationCode = string.Empty;
-		public string R_batchLocationCode
+		private string r_BatchLocationCode = string.Empty;
+		public string R_BatchLocationCode
 		{
 			get
 			{
-				return r_batchLocationCode;
+				return r_BatchLocationCode;
 			}
 			set
 			{
-				r_batchLocationCode = value;
+				r_BatchLocationCode = value;
 			}
 		}
 
@@ -663,9 +663,9 @@ namespace RensaVio.Dosare.Notificari
 				}
 			}
 			dRV_Destinatie["Iesire"] = !(bool)dRV_Sursa["Iesire"];    // transferul intern inverseaza Iesirea
-			// The mirror is booked at the receiving location set in R_batchLocationCode, not at
+			// The mirror is booked at the receiving location set in R_BatchLocationCode, not at
 			// the source's location.
-			dRV_Destinatie["BatchLocationCode"] = r_batchLocationCode.Trim();
+			dRV_Destinatie["BatchLocationCode"] = r_BatchLocationCode.Trim();
 			// The mirror takes the next number after the source. Example: with a highest existing
 			// line of 4, the source gets 5 and the mirror 6, unless the number was changed in the
 			// dialog.

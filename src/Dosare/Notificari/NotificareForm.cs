@@ -557,7 +557,7 @@ namespace RensaVio.Dosare.Notificari
                 glForm.IdNotificare = (Guid)dRV["IdNotificare"];
                 glForm.IdRemoteUser = (Guid)dRV["IdRemoteUser"];
                 glForm.BatchLocationCode = (string)dRV["S_BatchLocationCode"];
-                glForm.R_batchLocationCode = (string)dRV["R_BatchLocationCode"];
+                glForm.R_BatchLocationCode = (string)dRV["R_BatchLocationCode"];
                 glForm.MBAFrom = (string)dRV["MBAFrom"];
                 glForm.MBATo = (string)dRV["MBATo"];
                 glForm.DataMiscarii = (DateTime)dRV["DataMiscarii"];
