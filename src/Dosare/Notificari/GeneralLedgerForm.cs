@@ -408,7 +408,7 @@ namespace RensaVio.Dosare.Notificari
 				lid.IdNotificare = idNotificare;
 				lid.IdRemoteUser = (Guid)dRV["IdRemoteUser"];
 				lid.Batch = (string)dRV["Batch"];
-				lid.Instalatiedenumire = (string)dRV["InstalatieDenumire"];
+				lid.InstalatieDenumire = (string)dRV["InstalatieDenumire"];
 				lid.InstalatieSeriaNumar = (string)dRV["InstalatieSeriaNumar"];
 				lid.BatchLocationCode = (string)dRV["BatchLocationCode"];
 				lid.MBAFrom = (string)dRV["MBAFrom"];
@@ -428,7 +428,7 @@ namespace RensaVio.Dosare.Notificari
 				if (lid.ShowDialog(this) == DialogResult.OK)
 				{
 					dRV["Batch"] = lid.Batch.Trim();
-					dRV["InstalatieDenumire"] = lid.Instalatiedenumire.Trim();
+					dRV["InstalatieDenumire"] = lid.InstalatieDenumire.Trim();
 					dRV["InstalatieSeriaNumar"] = lid.InstalatieSeriaNumar.Trim();
 					dRV["BatchLocationCode"] = lid.BatchLocationCode.Trim();
 					dRV["MBAFrom"] = lid.MBAFrom.Trim();
@@ -544,7 +544,7 @@ namespace RensaVio.Dosare.Notificari
 				lid.IdNotificare = idNotificare;
 				lid.IdRemoteUser = (Guid)dRV["IdRemoteUser"];
 				lid.Batch = (string)dRV["Batch"];
-				lid.Instalatiedenumire = (string)dRV["InstalatieDenumire"];
+				lid.InstalatieDenumire = (string)dRV["InstalatieDenumire"];
 				lid.InstalatieSeriaNumar = (string)dRV["InstalatieSeriaNumar"];
 				lid.BatchLocationCode = (string)dRV["BatchLocationCode"];
 				lid.MBAFrom = (string)dRV["MBAFrom"];
@@ -564,7 +564,7 @@ namespace RensaVio.Dosare.Notificari
 				if (lid.ShowDialog(this) == DialogResult.OK)
 				{
 					dRV["Batch"] = lid.Batch.Trim();
-					dRV["InstalatieDenumire"] = lid.Instalatiedenumire.Trim();
+					dRV["InstalatieDenumire"] = lid.InstalatieDenumire.Trim();
 					dRV["InstalatieSeriaNumar"] = lid.InstalatieSeriaNumar.Trim();
 					dRV["BatchLocationCode"] = lid.BatchLocationCode.Trim();
 					dRV["MBAFrom"] = lid.MBAFrom.Trim();
@@ -698,7 +698,7 @@ namespace RensaVio.Dosare.Notificari
 				lid.IdNotificare = (Guid)dRV["IdNotificare"];
 				lid.IdRemoteUser = (Guid)dRV["IdRemoteUser"];
 				lid.Batch = (string)dRV["Batch"];
-				lid.Instalatiedenumire = (string)dRV["InstalatieDenumire"];
+				lid.InstalatieDenumire = (string)dRV["InstalatieDenumire"];
 				lid.InstalatieSeriaNumar = (string)dRV["InstalatieSeriaNumar"];
 				lid.BatchLocationCode = (string)dRV["BatchLocationCode"];
 				lid.MBAFrom = (string)dRV["MBAFrom"];
@@ -720,7 +720,7 @@ namespace RensaVio.Dosare.Notificari
 				if (lid.ShowDialog(this) == DialogResult.OK)
 				{
 					dRV["Batch"] = lid.Batch.Trim();
-					dRV["InstalatieDenumire"] = lid.Instalatiedenumire.Trim();
+					dRV["InstalatieDenumire"] = lid.InstalatieDenumire.Trim();
 					dRV["InstalatieSeriaNumar"] = lid.InstalatieSeriaNumar.Trim();
 					dRV["BatchLocationCode"] = lid.BatchLocationCode.Trim();
 					dRV["MBAFrom"] = lid.MBAFrom.Trim();

@@ -40,7 +40,7 @@ namespace RensaVio.Dosare.Notificari
         public DS_Notificari.GetBatchListForLiiDataTable DT_GetBatchListForLii { get => dT_GetBatchListForLii; set => dT_GetBatchListForLii = value; }
 
         private string batch = string.Empty;
-        private string instalatiedenumire = string.Empty;
+        private string instalatieDenumire = string.Empty;
         private string instalatieSeriaNumar = string.Empty;
         private decimal lineNumber = (decimal)0;
         private decimal items = (decimal)0;
@@ -75,7 +75,7 @@ namespace RensaVio.Dosare.Notificari
 
         public bool InregistrareBlocata { get => inregistrareBlocata; set => inregistrareBlocata = value; }
 
-        public string Instalatiedenumire { get => instalatiedenumire; set => instalatiedenumire = value; }
+        public string InstalatieDenumire { get => instalatieDenumire; set => instalatieDenumire = value; }
         public string InstalatieSeriaNumar { get => instalatieSeriaNumar; set => instalatieSeriaNumar = value; }
 
         private void GeneralLedgerRecord_Load(object sender, EventArgs e)
@@ -93,7 +93,7 @@ namespace RensaVio.Dosare.Notificari
             // Fields are trimmed on the way in and out, so surrounding spaces never reach the
             // properties.
             batchTextBox.Text = batch.Trim();
-            instalatieDenumireTextBox.Text = instalatiedenumire.Trim();
+            instalatieDenumireTextBox.Text = instalatieDenumire.Trim();
             instalatieSeriaNumarTextBox.Text = instalatieSeriaNumar.Trim();
             batchLocationCodeTextBox.Text = batchLocationCode.Trim();
             mBAFromTextBox.Text = mBAFrom.Trim();
@@ -114,7 +114,7 @@ namespace RensaVio.Dosare.Notificari
         void TransferControls()
         {
             batch = batchTextBox.Text.Trim();
-            instalatiedenumire = instalatieDenumireTextBox.Text.Trim();
+            instalatieDenumire = instalatieDenumireTextBox.Text.Trim();
             instalatieSeriaNumar = instalatieSeriaNumarTextBox.Text.Trim();
             batchLocationCode = batchLocationCodeTextBox.Text.Trim();
             mBAFrom = mBAFromTextBox.Text.Trim();
