@@ -790,16 +790,16 @@ namespace RensaVio.Dosare.Notificari
             dT_GetAdresaActivaByLocation.Rows.Clear();
             try
             {
-                string _baseAddress = string.Empty;
+                string apiPath = string.Empty;
 
                 // The request path is relative to the base address of Program.WSHttpClient. The
                 // location code is appended trimmed, so "L1 " requests
                 // ".../GetAdresaActivaByLocation/L1".
                 StringBuilder url = new StringBuilder("Notificari/Notificare/" + "GetAdresaActivaByLocation/");
                 url.Append(BatchLocationCode.Trim());
-                _baseAddress = url.ToString();
+                apiPath = url.ToString();
 
-                HttpResponseMessage response = await Program.WSHttpClient.GetAsync(_baseAddress);
+                HttpResponseMessage response = await Program.WSHttpClient.GetAsync(apiPath);
 
                 var data = new List<GetAdresaActivaByLocationModel>();
                 // Returns true only when the status is success and at least one row was copied into
@@ -825,8 +825,8 @@ namespace RensaVio.Dosare.Notificari
                 }
                 else
                 {     
-                    string myStr = await response.Content.ReadAsStringAsync();
-                    MessageBox.Show("Eroare! StatusCode: " + response.StatusCode + " Reason: " + myStr);
+                    string responseContent = await response.Content.ReadAsStringAsync();
+                    MessageBox.Show("Eroare! StatusCode: " + response.StatusCode + " Reason: " + responseContent);
                 }
             }
             catch (SqlException ex)
