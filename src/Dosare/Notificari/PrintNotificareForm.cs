@@ -93,10 +93,10 @@ namespace RensaVio.Dosare.Notificari
                 if (httpResponseMessage.IsSuccessStatusCode)
                 {
                     var json = await httpResponseMessage.Content.ReadAsStringAsync();
-                    var strList = JsonConvert.DeserializeObject<List<NotificarePrintModel>>(json);
+                    var data = JsonConvert.DeserializeObject<List<NotificarePrintModel>>(json);
                     try
                     {
-                        this.NotificarePrintModelRead(strList, dS_Notificari.NotificarePrint);
+                        this.NotificarePrintModelRead(data, dS_Notificari.NotificarePrint);
                         RetValue = true;
                     }
                     catch (Exception ex)
