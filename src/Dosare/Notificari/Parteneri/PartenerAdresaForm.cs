@@ -234,7 +234,7 @@ namespace RensaVio.Dosare.Notificari.Parteneri
                     if (RetValue)
                     {
                         //Preluare insert
-                        DataRow ziObj = dRV.Row;
+                        DataRow dR_ = dRV.Row;
                         try
                         {
                             //Initializare
@@ -246,7 +246,7 @@ namespace RensaVio.Dosare.Notificari.Parteneri
                             List<PartenerAdresaModel> dataList = new List<PartenerAdresaModel>();
                             // The service takes a list even for one record, so the single row is
                             // wrapped in a one-item list.
-                            PartenerAdresaModelWrite(dataList, ziObj);
+                            PartenerAdresaModelWrite(dataList, dR_);
                             var content = new StringContent(JsonConvert.SerializeObject(dataList), Encoding.UTF8, "application/json");
                             HttpResponseMessage res_ = await Program.WSHttpClient.PostAsync(requestUri, content);
                             if (res_.IsSuccessStatusCode)
