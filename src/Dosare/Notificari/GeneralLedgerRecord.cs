@@ -42,12 +42,12 @@ namespace RensaVio.Dosare.Notificari
         private string batch = string.Empty;
         private string instalatieDenumire = string.Empty;
         private string instalatieSeriaNumar = string.Empty;
-        private decimal lineNumber = (decimal)0;
-        private decimal items = (decimal)0;
+        private decimal lineNumber = 0m;
+        private decimal items = 0m;
         private string elementCategory = string.Empty;
-        private decimal elementWeight = (decimal)0;
+        private decimal elementWeight = 0m;
         private string isotope = string.Empty;
-        private decimal fissileWeight = (decimal)0;
+        private decimal fissileWeight = 0m;
         private string document = string.Empty;
         private string comment = string.Empty;
         private bool iesire = false;

@@ -990,7 +990,7 @@ namespace RensaVio.Dosare.Notificari
             s_Fax = d_S_Fax.Text.Trim();
             s_email = d_S_email.Text.Trim();
             s_Tara = d_S_Tara.Text.Trim();
-            s_Extern = Convert.ToBoolean(cB_S_Extern.Checked);
+            s_Extern = cB_S_Extern.Checked;
 
             // Location codes are read from read-only boxes, so they reflect only picker selections
             // or resets.
@@ -1010,7 +1010,7 @@ namespace RensaVio.Dosare.Notificari
             r_Fax = d_R_Fax.Text.Trim();
             r_email = d_R_email.Text.Trim();
             r_Tara = d_R_Tara.Text.Trim();
-            r_Extern = Convert.ToBoolean(cB_R_Extern.Checked);
+            r_Extern = cB_R_Extern.Checked;
 
             r_BatchLocationCode = d_R_BatchLocationCode.Text.Trim();
             //*************************************************

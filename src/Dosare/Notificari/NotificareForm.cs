@@ -578,14 +578,14 @@ namespace RensaVio.Dosare.Notificari
             using (DosarMainForm DosareForm = new DosarMainForm())
             {
                 DataRowView getRow = (DataRowView)this.bS_Notificare.Current;
-                if (!((Guid)this.idRemoteUser).Equals(Guid.Empty))
+                if (!this.idRemoteUser.Equals(Guid.Empty))
                 {
                     DosareForm.F_IdDosar = (Guid)getRow["IdDosar"];
                     DosareForm.ShowDialog(this);
 
                     // The validation state chosen in the case-file form is written back to the row
                     // so it is repainted and locked without a refresh.
-                    getRow["Validat"] = (object)DosareForm.Validat;
+                    getRow["Validat"] = DosareForm.Validat;
                     getRow.EndEdit();
                     this.dS_Notificari.Notificare.AcceptChanges();
                     ValidareControale();
