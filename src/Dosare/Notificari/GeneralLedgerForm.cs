@@ -322,16 +322,14 @@ namespace RensaVio.Dosare.Notificari
 		{
 			bool RetValue = true;
 			dT.Rows.Clear();
-			GeneralLedgerModel outRow = new GeneralLedgerModel();
 			DataRow newRow;
 			PropertyInfo[] properties = typeof(GeneralLedgerModel).GetProperties();
 			foreach (GeneralLedgerModel item in data)
 			{
-				outRow = item;
 				newRow = dT.NewRow();
 				foreach (PropertyInfo pI in properties)
 				{
-					newRow[pI.Name] = pI.GetValue(outRow);
+					newRow[pI.Name] = pI.GetValue(item);
 				}
 				dT.Rows.Add(newRow);
 			}

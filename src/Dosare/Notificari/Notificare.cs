@@ -852,18 +852,16 @@ namespace RensaVio.Dosare.Notificari
             dT.Rows.Clear();
             DataRow dR;
 
-            GetAdresaActivaByLocationModel getAdresaActiva = new GetAdresaActivaByLocationModel();
             PropertyInfo[] pi = typeof(GetAdresaActivaByLocationModel).GetProperties();
 
             foreach (GetAdresaActivaByLocationModel item in data)
             {
-                getAdresaActiva = item;
                 dR = dT.NewRow();
                 // Every public property of the model must have a column of the same name in the
                 // table, because each property is copied by name.
                 foreach (PropertyInfo p in pi)
                 {
-                    dR[p.Name] = p.GetValue(getAdresaActiva);
+                    dR[p.Name] = p.GetValue(item);
                 }
                 dT.Rows.Add(dR);
             }

@@ -143,15 +143,13 @@ namespace RensaVio.Dosare.Notificari
             // Existing rows are cleared first so repeated loads never accumulate rows.
             dT.Rows.Clear();
             DataRow dr;
-            NotificarePrintModel sModel = new NotificarePrintModel();
             PropertyInfo[] piArr = typeof(NotificarePrintModel).GetProperties();
             foreach (var item in data)
             {
-                sModel = item;
                 dr = dT.NewRow();
                 foreach (PropertyInfo piItem in piArr)
                 {
-                    dr[piItem.Name] = piItem.GetValue(sModel);
+                    dr[piItem.Name] = piItem.GetValue(item);
                 }
                 dT.Rows.Add(dr);
             }

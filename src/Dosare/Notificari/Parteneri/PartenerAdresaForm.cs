@@ -138,12 +138,11 @@ namespace RensaVio.Dosare.Notificari.Parteneri
         { //Read dates
             bool RetValue = true; dt.Rows.Clear();
             DataRow dr_;
-            PartenerAdresaModel pM = new PartenerAdresaModel();
             PropertyInfo[] propertis = typeof(PartenerAdresaModel).GetProperties();
             //Transfer data
-            foreach (PartenerAdresaModel pM_ in data)
+            foreach (PartenerAdresaModel pM in data)
             {
-                pM = pM_; dr_ = dt.NewRow();
+                dr_ = dt.NewRow();
                 // Property names must match the table's column names exactly, including "email" in
                 // lower case.
                 foreach (PropertyInfo pI in propertis) { dr_[pI.Name] = pI.GetValue(pM); }
