@@ -863,7 +863,7 @@ namespace RensaVio.Dosare.Notificari
 				if (dGVC.ValueType.Equals(typeof(DateTime)))
 				{
 					DateTime dateValue = (DateTime)dGVC.Value;
-					if (dateValue.Year == 1753 || dateValue.Year == 9998)
+					if (dateValue.Year == DateTimePicker.MinimumDateTime.Year || dateValue.Year == DateTimePicker.MaximumDateTime.Year)
 					{
 						e.Value = "";
 						e.FormattingApplied = true;
