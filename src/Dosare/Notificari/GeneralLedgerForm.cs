@@ -453,7 +453,7 @@ namespace RensaVio.Dosare.Notificari
 					{
 						UseWaitCursor = true;
 						string apiPath = string.Empty;
-						apiPath = new StringBuilder("Notificari/GL").ToString();
+						apiPath = "Notificari/GL";
 						List<GeneralLedgerModel> localData = new List<GeneralLedgerModel>();
 						// The service takes a list, so a single line is sent as a one-element
 						// array.
@@ -594,7 +594,7 @@ namespace RensaVio.Dosare.Notificari
 					{
 						UseWaitCursor = true;
 						string apiPath = string.Empty;
-						apiPath = new StringBuilder("Notificari/GL").ToString();
+						apiPath = "Notificari/GL";
 						List<GeneralLedgerModel> localData = new List<GeneralLedgerModel>();
 						GeneralLedgerModelWrite(localData, dR);
 						// Main row first, then the mirror, in the same POST body.
@@ -739,7 +739,7 @@ namespace RensaVio.Dosare.Notificari
 					{
 						UseWaitCursor = true;
 						string apiPath = string.Empty;
-						apiPath = new StringBuilder("Notificari/GL").ToString();
+						apiPath = "Notificari/GL";
 						List<GeneralLedgerModel> localData = new List<GeneralLedgerModel>();
 						GeneralLedgerModelWrite(localData, dR);
 						StringContent content = new StringContent(JsonConvert.SerializeObject(localData), Encoding.UTF8, "application/json");
