@@ -432,10 +432,6 @@ namespace RensaVio.Dosare.Notificari
                 d_S_Responsabil.Text = s_Responsabil;
                 d_S_Data.Value = s_Data;
 
-                d_S_Nume.Text = s_Nume;
-                d_S_Responsabil.Text = s_Responsabil;
-                d_S_Data.Value = s_Data;
-
                 d_S_Judet.Text = s_Judet;
                 d_S_Localitate.Text = s_Localitate;
                 d_S_Comuna.Text = s_Comuna;
@@ -452,10 +448,6 @@ namespace RensaVio.Dosare.Notificari
                 //*************************************************
 
                 //*************************************************
-                d_R_Nume.Text = r_Nume;
-                d_R_Responsabil.Text = r_Responsabil;
-                d_R_Data.Value = r_Data;
-
                 d_R_Nume.Text = r_Nume;
                 d_R_Responsabil.Text = r_Responsabil;
                 d_R_Data.Value = r_Data;
@@ -492,10 +484,6 @@ namespace RensaVio.Dosare.Notificari
                 d_S_Responsabil.Text = s_Responsabil;
                 d_S_Data.Value = s_Data;
 
-                d_S_Nume.Text = s_Nume;
-                d_S_Responsabil.Text = s_Responsabil;
-                d_S_Data.Value = s_Data;
-
                 d_S_Judet.Text = s_Judet;
                 d_S_Localitate.Text = s_Localitate;
                 d_S_Comuna.Text = s_Comuna;
@@ -512,10 +500,6 @@ namespace RensaVio.Dosare.Notificari
                 //*************************************************
 
                 //*************************************************
-                d_R_Nume.Text = r_Nume;
-                d_R_Responsabil.Text = r_Responsabil;
-                d_R_Data.Value = r_Data;
-
                 d_R_Nume.Text = r_Nume;
                 d_R_Responsabil.Text = r_Responsabil;
                 d_R_Data.Value = r_Data;
