@@ -133,16 +133,16 @@ namespace RensaVio.Dosare.Notificari
 			}
 		}
 
-		private string r_batchLocationCode = string.Empty;
-		public string R_batchLocationCode
+		private string r_BatchLocationCode = string.Empty;
+		public string R_BatchLocationCode
 		{
 			get
 			{
-				return r_batchLocationCode;
+				return r_BatchLocationCode;
 			}
 			set
 			{
-				r_batchLocationCode = value;
+				r_BatchLocationCode = value;
 			}
 		}
 
@@ -322,16 +322,14 @@ namespace RensaVio.Dosare.Notificari
 		{
 			bool RetValue = true;
 			dT.Rows.Clear();
-			GeneralLedgerModel outRow = new GeneralLedgerModel();
 			DataRow newRow;
 			PropertyInfo[] properties = typeof(GeneralLedgerModel).GetProperties();
 			foreach (GeneralLedgerModel item in data)
 			{
-				outRow = item;
 				newRow = dT.NewRow();
 				foreach (PropertyInfo pI in properties)
 				{
-					newRow[pI.Name] = pI.GetValue(outRow);
+					newRow[pI.Name] = pI.GetValue(item);
 				}
 				dT.Rows.Add(newRow);
 			}
@@ -408,7 +406,7 @@ namespace RensaVio.Dosare.Notificari
 				lid.IdNotificare = idNotificare;
 				lid.IdRemoteUser = (Guid)dRV["IdRemoteUser"];
 				lid.Batch = (string)dRV["Batch"];
-				lid.Instalatiedenumire = (string)dRV["InstalatieDenumire"];
+				lid.InstalatieDenumire = (string)dRV["InstalatieDenumire"];
 				lid.InstalatieSeriaNumar = (string)dRV["InstalatieSeriaNumar"];
 				lid.BatchLocationCode = (string)dRV["BatchLocationCode"];
 				lid.MBAFrom = (string)dRV["MBAFrom"];
@@ -428,7 +426,7 @@ namespace RensaVio.Dosare.Notificari
 				if (lid.ShowDialog(this) == DialogResult.OK)
 				{
 					dRV["Batch"] = lid.Batch.Trim();
-					dRV["InstalatieDenumire"] = lid.Instalatiedenumire.Trim();
+					dRV["InstalatieDenumire"] = lid.InstalatieDenumire.Trim();
 					dRV["InstalatieSeriaNumar"] = lid.InstalatieSeriaNumar.Trim();
 					dRV["BatchLocationCode"] = lid.BatchLocationCode.Trim();
 					dRV["MBAFrom"] = lid.MBAFrom.Trim();
@@ -455,7 +453,7 @@ namespace RensaVio.Dosare.Notificari
 					{
 						UseWaitCursor = true;
 						string apiPath = string.Empty;
-						apiPath = new StringBuilder("Notificari/GL").ToString();
+						apiPath = "Notificari/GL";
 						List<GeneralLedgerModel> localData = new List<GeneralLedgerModel>();
 						// The service takes a list, so a single line is sent as a one-element
 						// array.
@@ -544,7 +542,7 @@ namespace RensaVio.Dosare.Notificari
 				lid.IdNotificare = idNotificare;
 				lid.IdRemoteUser = (Guid)dRV["IdRemoteUser"];
 				lid.Batch = (string)dRV["Batch"];
-				lid.Instalatiedenumire = (string)dRV["InstalatieDenumire"];
+				lid.InstalatieDenumire = (string)dRV["InstalatieDenumire"];
 				lid.InstalatieSeriaNumar = (string)dRV["InstalatieSeriaNumar"];
 				lid.BatchLocationCode = (string)dRV["BatchLocationCode"];
 				lid.MBAFrom = (string)dRV["MBAFrom"];
@@ -564,7 +562,7 @@ namespace RensaVio.Dosare.Notificari
 				if (lid.ShowDialog(this) == DialogResult.OK)
 				{
 					dRV["Batch"] = lid.Batch.Trim();
-					dRV["InstalatieDenumire"] = lid.Instalatiedenumire.Trim();
+					dRV["InstalatieDenumire"] = lid.InstalatieDenumire.Trim();
 					dRV["InstalatieSeriaNumar"] = lid.InstalatieSeriaNumar.Trim();
 					dRV["BatchLocationCode"] = lid.BatchLocationCode.Trim();
 					dRV["MBAFrom"] = lid.MBAFrom.Trim();
@@ -596,7 +594,7 @@ namespace RensaVio.Dosare.Notificari
 					{
 						UseWaitCursor = true;
 						string apiPath = string.Empty;
-						apiPath = new StringBuilder("Notificari/GL").ToString();
+						apiPath = "Notificari/GL";
 						List<GeneralLedgerModel> localData = new List<GeneralLedgerModel>();
 						GeneralLedgerModelWrite(localData, dR);
 						// Main row first, then the mirror, in the same POST body.
@@ -663,13 +661,13 @@ namespace RensaVio.Dosare.Notificari
 				}
 			}
 			dRV_Destinatie["Iesire"] = !(bool)dRV_Sursa["Iesire"];    // transferul intern inverseaza Iesirea
-			// The mirror is booked at the receiving location set in R_batchLocationCode, not at
+			// The mirror is booked at the receiving location set in R_BatchLocationCode, not at
 			// the source's location.
-			dRV_Destinatie["BatchLocationCode"] = r_batchLocationCode.Trim();
+			dRV_Destinatie["BatchLocationCode"] = r_BatchLocationCode.Trim();
 			// The mirror takes the next number after the source. Example: with a highest existing
 			// line of 4, the source gets 5 and the mirror 6, unless the number was changed in the
 			// dialog.
-			dRV_Destinatie["LineNumber"] = (decimal)dRV_Sursa["Linenumber"] + Decimal.One;
+			dRV_Destinatie["LineNumber"] = (decimal)dRV_Sursa["LineNumber"] + Decimal.One;
 		}
 
 		private async void b_Modificare_Click(object sender, EventArgs e)
@@ -698,7 +696,7 @@ namespace RensaVio.Dosare.Notificari
 				lid.IdNotificare = (Guid)dRV["IdNotificare"];
 				lid.IdRemoteUser = (Guid)dRV["IdRemoteUser"];
 				lid.Batch = (string)dRV["Batch"];
-				lid.Instalatiedenumire = (string)dRV["InstalatieDenumire"];
+				lid.InstalatieDenumire = (string)dRV["InstalatieDenumire"];
 				lid.InstalatieSeriaNumar = (string)dRV["InstalatieSeriaNumar"];
 				lid.BatchLocationCode = (string)dRV["BatchLocationCode"];
 				lid.MBAFrom = (string)dRV["MBAFrom"];
@@ -720,7 +718,7 @@ namespace RensaVio.Dosare.Notificari
 				if (lid.ShowDialog(this) == DialogResult.OK)
 				{
 					dRV["Batch"] = lid.Batch.Trim();
-					dRV["InstalatieDenumire"] = lid.Instalatiedenumire.Trim();
+					dRV["InstalatieDenumire"] = lid.InstalatieDenumire.Trim();
 					dRV["InstalatieSeriaNumar"] = lid.InstalatieSeriaNumar.Trim();
 					dRV["BatchLocationCode"] = lid.BatchLocationCode.Trim();
 					dRV["MBAFrom"] = lid.MBAFrom.Trim();
@@ -741,7 +739,7 @@ namespace RensaVio.Dosare.Notificari
 					{
 						UseWaitCursor = true;
 						string apiPath = string.Empty;
-						apiPath = new StringBuilder("Notificari/GL").ToString();
+						apiPath = "Notificari/GL";
 						List<GeneralLedgerModel> localData = new List<GeneralLedgerModel>();
 						GeneralLedgerModelWrite(localData, dR);
 						StringContent content = new StringContent(JsonConvert.SerializeObject(localData), Encoding.UTF8, "application/json");
@@ -865,7 +863,7 @@ namespace RensaVio.Dosare.Notificari
 				if (dGVC.ValueType.Equals(typeof(DateTime)))
 				{
 					DateTime dateValue = (DateTime)dGVC.Value;
-					if (dateValue.Year == 1753 || dateValue.Year == 9998)
+					if (dateValue.Year == DateTimePicker.MinimumDateTime.Year || dateValue.Year == DateTimePicker.MaximumDateTime.Year)
 					{
 						e.Value = "";
 						e.FormattingApplied = true;
@@ -878,7 +876,7 @@ namespace RensaVio.Dosare.Notificari
 			}
 		}
 
-		private void b_Tiparire_Click(object sender, EventArgs e)
+		private void b_TiparireFormatCNCAN_Click(object sender, EventArgs e)
 		{
 			PrintNotificare(true);
 		}

@@ -432,10 +432,6 @@ namespace RensaVio.Dosare.Notificari
                 d_S_Responsabil.Text = s_Responsabil;
                 d_S_Data.Value = s_Data;
 
-                d_S_Nume.Text = s_Nume;
-                d_S_Responsabil.Text = s_Responsabil;
-                d_S_Data.Value = s_Data;
-
                 d_S_Judet.Text = s_Judet;
                 d_S_Localitate.Text = s_Localitate;
                 d_S_Comuna.Text = s_Comuna;
@@ -452,10 +448,6 @@ namespace RensaVio.Dosare.Notificari
                 //*************************************************
 
                 //*************************************************
-                d_R_Nume.Text = r_Nume;
-                d_R_Responsabil.Text = r_Responsabil;
-                d_R_Data.Value = r_Data;
-
                 d_R_Nume.Text = r_Nume;
                 d_R_Responsabil.Text = r_Responsabil;
                 d_R_Data.Value = r_Data;
@@ -492,10 +484,6 @@ namespace RensaVio.Dosare.Notificari
                 d_S_Responsabil.Text = s_Responsabil;
                 d_S_Data.Value = s_Data;
 
-                d_S_Nume.Text = s_Nume;
-                d_S_Responsabil.Text = s_Responsabil;
-                d_S_Data.Value = s_Data;
-
                 d_S_Judet.Text = s_Judet;
                 d_S_Localitate.Text = s_Localitate;
                 d_S_Comuna.Text = s_Comuna;
@@ -512,10 +500,6 @@ namespace RensaVio.Dosare.Notificari
                 //*************************************************
 
                 //*************************************************
-                d_R_Nume.Text = r_Nume;
-                d_R_Responsabil.Text = r_Responsabil;
-                d_R_Data.Value = r_Data;
-
                 d_R_Nume.Text = r_Nume;
                 d_R_Responsabil.Text = r_Responsabil;
                 d_R_Data.Value = r_Data;
@@ -790,16 +774,16 @@ namespace RensaVio.Dosare.Notificari
             dT_GetAdresaActivaByLocation.Rows.Clear();
             try
             {
-                string _baseAddress = string.Empty;
+                string apiPath = string.Empty;
 
                 // The request path is relative to the base address of Program.WSHttpClient. The
                 // location code is appended trimmed, so "L1 " requests
                 // ".../GetAdresaActivaByLocation/L1".
                 StringBuilder url = new StringBuilder("Notificari/Notificare/" + "GetAdresaActivaByLocation/");
                 url.Append(BatchLocationCode.Trim());
-                _baseAddress = url.ToString();
+                apiPath = url.ToString();
 
-                HttpResponseMessage response = await Program.WSHttpClient.GetAsync(_baseAddress);
+                HttpResponseMessage response = await Program.WSHttpClient.GetAsync(apiPath);
 
                 var data = new List<GetAdresaActivaByLocationModel>();
                 // Returns true only when the status is success and at least one row was copied into
@@ -825,8 +809,8 @@ namespace RensaVio.Dosare.Notificari
                 }
                 else
                 {     
-                    string myStr = await response.Content.ReadAsStringAsync();
-                    MessageBox.Show("Eroare! StatusCode: " + response.StatusCode + " Reason: " + myStr);
+                    string responseContent = await response.Content.ReadAsStringAsync();
+                    MessageBox.Show("Eroare! StatusCode: " + response.StatusCode + " Reason: " + responseContent);
                 }
             }
             catch (SqlException ex)
@@ -852,18 +836,16 @@ namespace RensaVio.Dosare.Notificari
             dT.Rows.Clear();
             DataRow dR;
 
-            GetAdresaActivaByLocationModel getAdresaActiva = new GetAdresaActivaByLocationModel();
             PropertyInfo[] pi = typeof(GetAdresaActivaByLocationModel).GetProperties();
 
             foreach (GetAdresaActivaByLocationModel item in data)
             {
-                getAdresaActiva = item;
                 dR = dT.NewRow();
                 // Every public property of the model must have a column of the same name in the
                 // table, because each property is copied by name.
                 foreach (PropertyInfo p in pi)
                 {
-                    dR[p.Name] = p.GetValue(getAdresaActiva);
+                    dR[p.Name] = p.GetValue(item);
                 }
                 dT.Rows.Add(dR);
             }
@@ -990,7 +972,7 @@ namespace RensaVio.Dosare.Notificari
             s_Fax = d_S_Fax.Text.Trim();
             s_email = d_S_email.Text.Trim();
             s_Tara = d_S_Tara.Text.Trim();
-            s_Extern = Convert.ToBoolean(cB_S_Extern.Checked);
+            s_Extern = cB_S_Extern.Checked;
 
             // Location codes are read from read-only boxes, so they reflect only picker selections
             // or resets.
@@ -1010,7 +992,7 @@ namespace RensaVio.Dosare.Notificari
             r_Fax = d_R_Fax.Text.Trim();
             r_email = d_R_email.Text.Trim();
             r_Tara = d_R_Tara.Text.Trim();
-            r_Extern = Convert.ToBoolean(cB_R_Extern.Checked);
+            r_Extern = cB_R_Extern.Checked;
 
             r_BatchLocationCode = d_R_BatchLocationCode.Text.Trim();
             //*************************************************
@@ -1090,7 +1072,7 @@ namespace RensaVio.Dosare.Notificari
                     d_R_Localitate.Text = (string)dr_PartenerAdresa["Localitate"];
                     d_R_Comuna.Text = (string)dr_PartenerAdresa["Comuna"];
                     d_R_Sat.Text = (string)dr_PartenerAdresa["Sat"];
-                    d_R_Adresa.Text = (string)dr_PartenerAdresa["AdResa"];
+                    d_R_Adresa.Text = (string)dr_PartenerAdresa["Adresa"];
                     d_R_Telefon.Text = (string)dr_PartenerAdresa["Telefon"];
                     d_R_Fax.Text = (string)dr_PartenerAdresa["Fax"];
                     d_R_email.Text = (string)dr_PartenerAdresa["email"];

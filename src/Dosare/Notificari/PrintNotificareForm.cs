@@ -93,10 +93,10 @@ namespace RensaVio.Dosare.Notificari
                 if (httpResponseMessage.IsSuccessStatusCode)
                 {
                     var json = await httpResponseMessage.Content.ReadAsStringAsync();
-                    var strList = JsonConvert.DeserializeObject<List<NotificarePrintModel>>(json);
+                    var data = JsonConvert.DeserializeObject<List<NotificarePrintModel>>(json);
                     try
                     {
-                        this.NotificarePrintModelRead(strList, dS_Notificari.NotificarePrint);
+                        this.NotificarePrintModelRead(data, dS_Notificari.NotificarePrint);
                         RetValue = true;
                     }
                     catch (Exception ex)
@@ -143,15 +143,13 @@ namespace RensaVio.Dosare.Notificari
             // Existing rows are cleared first so repeated loads never accumulate rows.
             dT.Rows.Clear();
             DataRow dr;
-            NotificarePrintModel sModel = new NotificarePrintModel();
             PropertyInfo[] piArr = typeof(NotificarePrintModel).GetProperties();
             foreach (var item in data)
             {
-                sModel = item;
                 dr = dT.NewRow();
                 foreach (PropertyInfo piItem in piArr)
                 {
-                    dr[piItem.Name] = piItem.GetValue(sModel);
+                    dr[piItem.Name] = piItem.GetValue(item);
                 }
                 dT.Rows.Add(dr);
             }

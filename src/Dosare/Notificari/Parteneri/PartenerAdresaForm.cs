@@ -138,12 +138,11 @@ namespace RensaVio.Dosare.Notificari.Parteneri
         { //Read dates
             bool RetValue = true; dt.Rows.Clear();
             DataRow dr_;
-            PartenerAdresaModel pM = new PartenerAdresaModel();
             PropertyInfo[] propertis = typeof(PartenerAdresaModel).GetProperties();
             //Transfer data
-            foreach (PartenerAdresaModel pM_ in data)
+            foreach (PartenerAdresaModel pM in data)
             {
-                pM = pM_; dr_ = dt.NewRow();
+                dr_ = dt.NewRow();
                 // Property names must match the table's column names exactly, including "email" in
                 // lower case.
                 foreach (PropertyInfo pI in propertis) { dr_[pI.Name] = pI.GetValue(pM); }
@@ -234,7 +233,7 @@ namespace RensaVio.Dosare.Notificari.Parteneri
                     if (RetValue)
                     {
                         //Preluare insert
-                        DataRow ziObj = dRV.Row;
+                        DataRow dR_ = dRV.Row;
                         try
                         {
                             //Initializare
@@ -246,7 +245,7 @@ namespace RensaVio.Dosare.Notificari.Parteneri
                             List<PartenerAdresaModel> dataList = new List<PartenerAdresaModel>();
                             // The service takes a list even for one record, so the single row is
                             // wrapped in a one-item list.
-                            PartenerAdresaModelWrite(dataList, ziObj);
+                            PartenerAdresaModelWrite(dataList, dR_);
                             var content = new StringContent(JsonConvert.SerializeObject(dataList), Encoding.UTF8, "application/json");
                             HttpResponseMessage res_ = await Program.WSHttpClient.PostAsync(requestUri, content);
                             if (res_.IsSuccessStatusCode)
